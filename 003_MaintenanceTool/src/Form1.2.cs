@@ -11,36 +11,6 @@ namespace MaintenanceTool
   /// </summary>
   public partial class Form1 : Form
   {
-    #region Local parameters
-    // Camera [parameter] settings for the SNC channel
-    class CameraSettings
-    {
-      public int Brightness;
-      public string Iris;
-      public int  ColorLevel;
-      public string BlackLevel;
-      public string Gamma;
-      public string ActiveGammaLevel;
-      public int  Enhance;
-      public string DNR;
-      public string WBC;
-      public int  RGain;
-      public int  BGain;
-      public string AGC;
-      public string SenseUp;
-      public string Priority;
-      public string Shutter;
-      public string TrueDay;
-      public string ColorAvePeak;
-      public string BWAvePeak;
-      public string IRPresetAF;
-      public string Light;
-      public string EasyDay;
-      public string AvePeak;
-      public string BackLight;
-      public string CLVI;
-    }
-    #endregion
 
     /// <summary>
     /// Get camera [parameter] settings for the specified channel of the SNC

@@ -311,6 +311,18 @@ namespace MaintenanceTool
         }
 
         /// <summary>
+        /// Saves the connected camera's scene settings. As with the save in SendCameraSettings,
+        /// only an answer holding "200 OK" counts as success.
+        /// </summary>
+        private bool SendSave()
+        {
+            string ResponseString = APIcall(PARAM + SAVE);
+            if (ResponseString == null) return false;
+            if (ResponseString.IndexOf("200 OK") == -1) return false;
+            return true;
+        }
+
+        /// <summary>
         /// mApiNotSend is raised around the control updates so that their change handlers do not
         /// send the value back to the camera while it is being shown.
         /// </summary>

@@ -1587,5 +1587,93 @@ namespace MaintenanceTool
             mApiNotSend = false;
         }
 
+        /// <summary>
+        /// This is the reverse of the SV-14 day/night switch in SetDayNightValue2. With no
+        /// selection, it sends "color".
+        /// </summary>
+        private string GetDayNightValue2()
+        {
+            string daynight;
+            switch (comboBox_TrueDayNight_SV14.SelectedIndex)
+            {
+                case 0:
+                    daynight = "color";
+                    break;
+                case 1:
+                    daynight = "bw";
+                    break;
+                case 2:
+                    daynight = "autoL";
+                    break;
+                case 3:
+                    daynight = "autoM";
+                    break;
+                case 4:
+                    daynight = "autoH";
+                    break;
+                default:
+                    daynight = "color";
+                    break;
+            }
+            return daynight;
+        }
+
+        private void SendDayNightValue2(string daynight)
+        {
+            APIcall(PARAM + TRUEDAY + "=" + daynight);
+        }
+
+        /// <summary>
+        /// With neither button checked, it sends "on".
+        /// </summary>
+        private string GetIRPresetAFValue()
+        {
+            string irpresetaf;
+            if (radioButton_IRPresetAF_ON.Checked)
+            {
+                irpresetaf = "on";
+            }
+            else if (radioButton_IRPresetAF_OFF.Checked)
+            {
+                irpresetaf = "off";
+            }
+            else
+            {
+                irpresetaf = "on";
+            }
+            return irpresetaf;
+        }
+
+        private void SendIRPresetAFValue(string irpresetaf)
+        {
+            APIcall(PARAM + TRUEAF + "=" + irpresetaf);
+        }
+
+        /// <summary>
+        /// With neither button checked, it sends "normal".
+        /// </summary>
+        private string GetLightValue()
+        {
+            string light;
+            if (radioButton_Light_Normal.Checked)
+            {
+                light = "normal";
+            }
+            else if (radioButton_Light_IR.Checked)
+            {
+                light = "infrared";
+            }
+            else
+            {
+                light = "normal";
+            }
+            return light;
+        }
+
+        private void SendLightValue(string light)
+        {
+            APIcall(PARAM + TRUELIGHT + "=" + light);
+        }
+
     }
 }

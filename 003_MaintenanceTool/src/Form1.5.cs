@@ -257,6 +257,26 @@ namespace MaintenanceTool
         }
 
         /// <summary>
+        /// Reads the multicast delivery settings (status, address, port) of the camera being
+        /// connected and hands address and port to the viewer. False when they cannot be read.
+        /// </summary>
+        private bool GetMulticastSettings()
+        {
+            string buf = APIcall(PARAM + MULTISTATUS + "&" + MULTIIP + "&" + MULTIPORT);
+            string status = SocketClass.getString(buf, MULTISTATUS + "=", "&200 OK");
+            string host = SocketClass.getString(buf, MULTIIP + "=", "&200 OK");
+            string port = SocketClass.getString(buf, MULTIPORT + "=", "&200 OK");
+            int portNo;
+            if (status == null || host == null || !int.TryParse(port, out portNo))
+            {
+                return false;
+            }
+            axSV12viewer.MultiIP = host;
+            axSV12viewer.MultiPort = portNo;
+            return true;
+        }
+
+        /// <summary>
         /// Lays out the image-adjustment panels for the connected model. All panels are hidden
         /// first so that panels from a previously connected model never stay on screen.
         /// </summary>
@@ -415,20 +435,6 @@ namespace MaintenanceTool
                     }
                 }
             }
-        }
-
-        /**
-         * エンコード情報
-         */
-        private struct EncodeInfo
-        {
-            public string EncodeType;
-            public string Framesize;
-            public string Framerate;
-            public string QualityValue;
-            public string CbrMode;
-            public string BitrateValue;
-            public string Iframeinterval;
         }
 
         /**

@@ -681,12 +681,12 @@ namespace MaintenanceTool
         }
 
         /// <summary>
-        /// SelectedIndex during Selecting is still the tab being left, not the tab being entered.
-        /// The checks here therefore act on the outgoing tab.
+        /// SelectedIndex during Selecting can still be the tab being left, so the checks here act
+        /// on e.TabPageIndex, the tab being entered.
         /// </summary>
         private void tabControl_menu_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            if (tabControl_menu.SelectedIndex == 0)//"Camera Settings"
+            if (e.TabPageIndex == 0)//"Camera Settings"
             {
                 if (mIPaddr == "0.0.0.0")
                 {
@@ -704,7 +704,7 @@ namespace MaintenanceTool
                     dataGridView_list.Columns["col_EncStatus"].Visible = false;
                 }
             }
-            else if (tabControl_menu.SelectedIndex == 1)//"Focus"
+            else if (e.TabPageIndex == 1)//"Focus"
             {
                 dataGridView_list.Columns["col_Copy"].Visible = false;
                 dataGridView_list.Columns["col_CopyStatus"].Visible = false;
@@ -713,7 +713,7 @@ namespace MaintenanceTool
                 dataGridView_list.Columns["col_FocusAdjust"].Visible = true;
                 dataGridView_list.Columns["col_FocusAdjustStatus"].Visible = true;
             }
-            else if (tabControl_menu.SelectedIndex == 2)//"Video Encoding"
+            else if (e.TabPageIndex == 2)//"Video Encoding"
             {
                 UpdateEncodeSettingsStr();
                 dataGridView_list.Columns["col_Copy"].Visible = false;
@@ -723,7 +723,7 @@ namespace MaintenanceTool
                 dataGridView_list.Columns["col_Enc"].Visible = true;
                 dataGridView_list.Columns["col_EncStatus"].Visible = true;
             }
-            else if (tabControl_menu.SelectedIndex == 3)//"Maintenance"
+            else if (e.TabPageIndex == 3)//"Maintenance"
             {
                 dataGridView_list.Columns["col_Copy"].Visible = true;
                 dataGridView_list.Columns["col_CopyStatus"].Visible = true;

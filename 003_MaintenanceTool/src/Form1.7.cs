@@ -101,6 +101,97 @@ namespace MaintenanceTool {
       mSearchCancel = true;
     }
 
+    /// <summary>
+    /// Search run on a worker thread: finds the cameras, drops those the IP filter excludes, asks
+    /// each one for its stream, multicast, ONVIF and version details through mCameraInfo, and
+    /// replaces the list with one row per camera. Stop (mSearchCancel) ends it between cameras.
+    /// </summary>
+    private void SearchThread() {
+      mSearchCancel = false;
+      int HTTPPort = int.Parse(textBox_HTPPort.Text);
+      string password = textBox_password.Text;
+      List<Search.SEARCH_INFO> SearchList = new List<Search.SEARCH_INFO>();
+      try {
+        SearchList = SearchClass.SearchProc();
+      } catch (SocketException se) {
+        Console.WriteLine("Search error : " + se.Message);
+      }
+      this.Invoke(new ProcDelegate(dataGridView_list.Rows.Clear));
+      int total = 0;
+      foreach (Search.SEARCH_INFO info in SearchList) {
+        if (mSearchCancel) {
+          break;
+        }
+        if (info.IPaddr == null || (mIsFilter && !IsFilterMatch(info.IPaddr))) {
+          continue;
+        }
+        mCameraInfo = new CameraInfo();
+        mCameraInfo.IPaddr = info.IPaddr;
+        mCameraInfo.ModelName = info.ModelName;
+        string HttpRes = APIcall(info.IPaddr, HTTPPort, password, PARAM + ENCTYPE + "&" + FRAMESIZE + "&" + BITRATE + "&" + FRAMERATE + "&" + IFRAME);
+        mCameraInfo.EncType = SocketClass.getString(HttpRes, ENCTYPE + "=", "&200 OK");
+        mCameraInfo.Resolution = SocketClass.getString(HttpRes, FRAMESIZE + "=", "&200 OK");
+        mCameraInfo.BitRate = SocketClass.getString(HttpRes, BITRATE + "=", "&200 OK");
+        mCameraInfo.FrameRate = SocketClass.getString(HttpRes, FRAMERATE + "=", "&200 OK");
+        mCameraInfo.IFrame = SocketClass.getString(HttpRes, IFRAME + "=", "&200 OK");
+        HttpRes = APIcall(info.IPaddr, HTTPPort, password, PARAM + MULTISTATUS + "&" + MULTIIP + "&" + MULTIPORT + "&" + ONVIF + "&" + VERSION);
+        mCameraInfo.MultiStatus = SocketClass.getString(HttpRes, MULTISTATUS + "=", "&200 OK");
+        mCameraInfo.MultiIP = SocketClass.getString(HttpRes, MULTIIP + "=", "&200 OK");
+        mCameraInfo.MultiPort = SocketClass.getString(HttpRes, MULTIPORT + "=", "&200 OK");
+        mCameraInfo.ONVIF = SocketClass.getString(HttpRes, ONVIF + "=", "&200 OK");
+        mCameraInfo.Version = SocketClass.getString(HttpRes, VERSION + "=", "&200 OK");
+        string SubnetMask = info.SubnetMask;
+        this.Invoke(new ProcDelegate(delegate { DrawSearchRow(SubnetMask); }));
+        total++;
+      }
+      this.Invoke(new ProcDelegate(delegate {
+        label_total.Text = "Total : " + total.ToString();
+        label_total.Visible = true;
+        button_Search.Enabled = true;
+        button_Stop.Enabled = false;
+        button_FocusAdjust.Enabled = true;
+        button_Copy.Enabled = true;
+        Cursor.Current = Cursors.Default;
+      }));
+    }
+
+    /// <summary>
+    /// Adds one list row from mCameraInfo; a value the camera did not give shows as "---".
+    /// </summary>
+    private void DrawSearchRow(string SubnetMask) {
+      string stream = (mCameraInfo.EncType ?? "---") + " " + (mCameraInfo.Resolution ?? "---") + " " + (mCameraInfo.FrameRate ?? "---") + "fps";
+      int bitrate;
+      if (int.TryParse(mCameraInfo.BitRate, out bitrate)) {
+        stream += " " + (bitrate / 1000).ToString() + "kbps";
+      }
+      if (mCameraInfo.IFrame != null) {
+        stream += " I-Frame " + mCameraInfo.IFrame;
+      }
+      string multicast = mCameraInfo.MultiStatus ?? "---";
+      if (multicast == "on") {
+        multicast = mCameraInfo.MultiIP + ":" + mCameraInfo.MultiPort;
+      }
+      dataGridView_list.Rows.Add("", mCameraInfo.IPaddr, mCameraInfo.ModelName ?? "---", SubnetMask ?? "---", stream, multicast,
+        mCameraInfo.ONVIF ?? "---", mCameraInfo.Version ?? "---", false, "", false, "", false, "");
+    }
+
+    /// <summary>
+    /// True when each of the four parts of mIpFilter is "*" or equals that part of the address.
+    /// </summary>
+    private bool IsFilterMatch(string IPaddr) {
+      string[] filter = mIpFilter.Split('.');
+      string[] addr = IPaddr.Split('.');
+      if (filter.Length != 4 || addr.Length != 4) {
+        return false;
+      }
+      for (int i = 0; i < 4; i++) {
+        if (filter[i] != "*" && filter[i] != addr[i]) {
+          return false;
+        }
+      }
+      return true;
+    }
+
     #region ピント調整
     // ピント調整
     private void button_FocusAdjust_Click(object sender, EventArgs e) {

@@ -28,39 +28,6 @@ namespace MaintenanceTool
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Holds one camera's picture settings as read from a CSV file. The int fields come from
-        /// int.Parse and the rest keep the file's text unchanged, so a name missing from the file
-        /// leaves 0 or null.
-        /// </summary>
-        private struct CameraSettings
-        {
-            public int Brightness;
-            public string Iris;
-            public int ColorLevel;
-            public string BlackLevel;
-            public string Gamma;
-            public string ActiveGammaLevel;
-            public int Enhance;
-            public string DNR;
-            public string WBC;
-            public int RGain;
-            public int BGain;
-            public string AGC;
-            public string SenseUp;
-            public string Priority;
-            public string Shutter;
-            public string TrueDay;
-            public string ColorAvePeak;
-            public string BWAvePeak;
-            public string IRPresetAF;
-            public string Light;
-            public string EasyDay;
-            public string AvePeak;
-            public string BackLight;
-            public string CLVI;
-        }
-
-        /// <summary>
         /// Reads a CSV of "name,value" lines into a CameraSettings. A name must match a case
         /// exactly, including letter case and spaces, and unknown names are ignored. When a name
         /// appears twice, the later line overwrites the earlier value. Example: "AWC R-Gain,120"
@@ -194,38 +161,6 @@ namespace MaintenanceTool
         }
 
         /// <summary>
-        /// Holds settings for up to three streams, told apart by the suffix 1 to 3. All values stay
-        /// strings, with Quality and Bitrate already rewritten by ReadEncodeSettings.
-        /// </summary>
-        private struct EncodeSettings
-        {
-            public string EncodeType1;
-            public string Framesize1;
-            public string Framerate1;
-            public string QualityMode1;
-            public string Quality1;
-            public string BitrateMode1;
-            public string Bitrate1;
-            public string IFrameInterval1;
-            public string EncodeType2;
-            public string Framesize2;
-            public string Framerate2;
-            public string QualityMode2;
-            public string Quality2;
-            public string BitrateMode2;
-            public string Bitrate2;
-            public string IFrameInterval2;
-            public string EncodeType3;
-            public string Framesize3;
-            public string Framerate3;
-            public string QualityMode3;
-            public string Quality3;
-            public string BitrateMode3;
-            public string Bitrate3;
-            public string IFrameInterval3;
-        }
-
-        /// <summary>
         /// Uses the same parsing rules as ReadCameraSettings, keyed by names ending in (No.1),
         /// (No.2) or (No.3) for the three streams. No field is parsed as a number, so a malformed
         /// value passes through as text.
@@ -344,6 +279,290 @@ namespace MaintenanceTool
             sr.Close();
 
             return settings;
+        }
+
+        /// <summary>
+        /// The names ReadCameraSettings knows, and those of them that hold a number.
+        /// </summary>
+        private static readonly string[] CAMERA_ITEMS = { "Model Name", "Brightness", "Iris", "Color Level", "Black Level", "Gamma",
+            "Active Gamma Level", "Enhance Level", "3D DNR", "White Balance", "AWC R-Gain", "AWC B-Gain", "AGC", "Sense Up", "Priority",
+            "Shutter Speed", "Day/Night", "Color Average:Peak", "Black White Average:Peak", "IR Preset AF", "Light", "Easy Day/Night",
+            "Average:Peak", "Black Light Compensation", "CLVI" };
+        private static readonly string[] CAMERA_NUMBERS = { "Brightness", "Color Level", "Enhance Level", "AWC R-Gain", "AWC B-Gain" };
+
+        /// <summary>
+        /// The per-stream names ReadEncodeSettings knows, each followed by "(No.1)" to "(No.3)",
+        /// in the order of the combo boxes in EncodeCombos.
+        /// </summary>
+        private static readonly string[] ENCODE_ITEMS = { "Encode Type", "Framesize", "Framerate", "Quality Mode", "Quality",
+            "Bitrate Mode", "Bitrate", "I Frame Interval" };
+        private static readonly string[] ENCODE_NUMBERS = { "Framerate", "Quality", "Bitrate", "I Frame Interval" };
+
+        private ComboBox[,] EncodeCombos()
+        {
+            return new ComboBox[,] {
+                { comboBox_EncType1, comboBox_Framesize1, comboBox_Framerate1, comboBox_Qmode1, comboBox_Qvalue1, comboBox_BitrateMode1, comboBox_BitrateValue1, comboBox_IFrame1 },
+                { comboBox_EncType2, comboBox_Framesize2, comboBox_Framerate2, comboBox_Qmode2, comboBox_Qvalue2, comboBox_BitrateMode2, comboBox_BitrateValue2, comboBox_IFrame2 },
+                { comboBox_EncType3, comboBox_Framesize3, comboBox_Framerate3, comboBox_Qmode3, comboBox_Qvalue3, comboBox_BitrateMode3, comboBox_BitrateValue3, comboBox_IFrame3 } };
+        }
+
+        /// <summary>
+        /// True when the file opens, has lines, and every line is "name,value" with a name from
+        /// names and, for a name in numbers, a whole number as value.
+        /// </summary>
+        private bool CheckSettingFile(string path, string[] names, string[] numbers)
+        {
+            string[] lines;
+            try
+            {
+                lines = File.ReadAllLines(path, Encoding.GetEncoding("ASCII"));
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+                return false;
+            }
+            foreach (string line in lines)
+            {
+                string[] item = line.Split(new char[] { ',' });
+                int value;
+                if (item.Length != 2 || Array.IndexOf(names, item[0]) == -1)
+                {
+                    return false;
+                }
+                if (Array.IndexOf(numbers, item[0]) != -1 && !int.TryParse(item[1], out value))
+                {
+                    return false;
+                }
+            }
+            return lines.Length != 0;
+        }
+
+        private bool FileCheck(string path)
+        {
+            return CheckSettingFile(path, CAMERA_ITEMS, CAMERA_NUMBERS);
+        }
+
+        private bool FileCheck_EncodeSettings(string path)
+        {
+            List<string> names = new List<string>();
+            List<string> numbers = new List<string>();
+            for (int no = 1; no <= 3; no++)
+            {
+                foreach (string name in ENCODE_ITEMS)
+                {
+                    names.Add(name + "(No." + no + ")");
+                    if (Array.IndexOf(ENCODE_NUMBERS, name) != -1)
+                    {
+                        numbers.Add(name + "(No." + no + ")");
+                    }
+                }
+            }
+            return CheckSettingFile(path, names.ToArray(), numbers.ToArray());
+        }
+
+        /// <summary>
+        /// Imports a camera-settings file: sends it to the connected camera and shows it.
+        /// </summary>
+        private void FileRead(string path)
+        {
+            if (!FileCheck(path))
+            {
+                MessageBox.Show("Specification file is wrong.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            CameraSettings settings = ReadCameraSettings(path);
+            SendCameraSettings(settings);
+            SetCameraValue(settings);
+        }
+
+        /// <summary>
+        /// Writes the connected camera's settings of its family, as the controls show them, under
+        /// the names ReadCameraSettings reads.
+        /// </summary>
+        private void FileExport()
+        {
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.Filter = "csv file(*.csv)|*.csv";
+            sfd.Title = "export";
+            if (sfd.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            List<string> lines = new List<string>();
+            lines.Add("Model Name," + mModelName);
+            if (mIsSV14)
+            {
+                lines.Add("Iris," + GetIrisValue());
+            }
+            else
+            {
+                lines.Add("Brightness," + GetBrightnessValue());
+            }
+            lines.Add("Color Level," + GetColorLevelValue());
+            lines.Add("Black Level," + GetBlackLevelValue());
+            lines.Add("Gamma," + GetGammaValue());
+            if (mIsSV14)
+            {
+                lines.Add("Active Gamma Level," + GetActiveGammaLevelValue());
+            }
+            lines.Add("Enhance Level," + GetEnhanceLevelValu());
+            lines.Add("3D DNR," + Get3DDNRValue());
+            lines.Add("White Balance," + GetWhiteBalanceValue());
+            lines.Add("AWC R-Gain," + GetRGainValue());
+            lines.Add("AWC B-Gain," + GetBGainValue());
+            lines.Add("AGC," + GetAGCValue());
+            lines.Add("Sense Up," + GetSenseUpValue());
+            lines.Add("Priority," + GetPriorityValue());
+            lines.Add("Shutter Speed," + GetShutterSpeedValue());
+            if (mIsSV14)
+            {
+                lines.Add("Day/Night," + GetDayNightValue2());
+                lines.Add("IR Preset AF," + GetIRPresetAFValue());
+                lines.Add("Light," + GetLightValue());
+            }
+            else
+            {
+                lines.Add("Day/Night," + GetDayNightValue());
+                lines.Add("Color Average:Peak," + GetColorAveragePeakValue());
+                lines.Add("Black White Average:Peak," + GetBlackWhiteAveragePeakValue());
+                lines.Add("Easy Day/Night," + GetEasyDayNightValue());
+                lines.Add("Average:Peak," + GetAveragePeakValue());
+            }
+            lines.Add("Black Light Compensation," + GetBackLightCompensationValue());
+            if (!mIsSV14)
+            {
+                lines.Add("CLVI," + GetCLVIValue());
+            }
+            WriteSettingFile(sfd.FileName, lines);
+        }
+
+        /// <summary>
+        /// Fills the encode combo boxes from an encode-settings file, taking off the "k" and "000"
+        /// that ReadEncodeSettings appends to quality and bitrate.
+        /// </summary>
+        private void FileRead_EncodeSettings(string path)
+        {
+            if (!FileCheck_EncodeSettings(path))
+            {
+                MessageBox.Show("Specification file is wrong.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            EncodeSettings es = ReadEncodeSettings(path);
+            string[,] values = {
+                { es.EncodeType1, es.Framesize1, es.Framerate1, es.QualityMode1, es.Quality1, es.BitrateMode1, es.Bitrate1, es.IFrameInterval1 },
+                { es.EncodeType2, es.Framesize2, es.Framerate2, es.QualityMode2, es.Quality2, es.BitrateMode2, es.Bitrate2, es.IFrameInterval2 },
+                { es.EncodeType3, es.Framesize3, es.Framerate3, es.QualityMode3, es.Quality3, es.BitrateMode3, es.Bitrate3, es.IFrameInterval3 } };
+            ComboBox[,] combos = EncodeCombos();
+            for (int i = 0; i < 3; i++)
+            {
+                values[i, 4] = (values[i, 4] == null) ? null : values[i, 4].Substring(0, values[i, 4].Length - 1);
+                values[i, 6] = (values[i, 6] == null) ? null : values[i, 6].Substring(0, values[i, 6].Length - 3);
+                for (int j = 0; j < ENCODE_ITEMS.Length; j++)
+                {
+                    if (values[i, j] != null)
+                    {
+                        combos[i, j].Text = values[i, j];
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the three streams' encode combo boxes under the names ReadEncodeSettings reads.
+        /// </summary>
+        private void FileExport_EncodeSettings()
+        {
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.Filter = "csv file(*.csv)|*.csv";
+            sfd.Title = "export";
+            if (sfd.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            List<string> lines = new List<string>();
+            ComboBox[,] combos = EncodeCombos();
+            for (int i = 0; i < 3; i++)
+            {
+                for (int j = 0; j < ENCODE_ITEMS.Length; j++)
+                {
+                    lines.Add(ENCODE_ITEMS[j] + "(No." + (i + 1) + ")," + combos[i, j].Text);
+                }
+            }
+            WriteSettingFile(sfd.FileName, lines);
+        }
+
+        /// <summary>
+        /// Writes the lines in ASCII like button_csv_Click; a file held by another program shows
+        /// the same message.
+        /// </summary>
+        private void WriteSettingFile(string path, List<string> lines)
+        {
+            try
+            {
+                File.WriteAllLines(path, lines.ToArray(), Encoding.GetEncoding("ASCII"));
+            }
+            catch (System.IO.IOException)
+            {
+                MessageBox.Show("The file is already opened.", "error");
+            }
+        }
+
+        /// <summary>
+        /// The settings file kept beside the exe: the search filter, the HTTP port box and the
+        /// Multicast check, one "key=value" line each.
+        /// </summary>
+        private string IniPath()
+        {
+            return Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "MaintenanceTool.ini");
+        }
+
+        /// <summary>
+        /// A missing file or an unknown key leaves the defaults.
+        /// </summary>
+        private void IniRead()
+        {
+            if (!File.Exists(IniPath()))
+            {
+                return;
+            }
+            foreach (string line in File.ReadAllLines(IniPath()))
+            {
+                int pos = line.IndexOf('=');
+                if (pos == -1)
+                {
+                    continue;
+                }
+                string value = line.Substring(pos + 1);
+                switch (line.Substring(0, pos))
+                {
+                    case "IsFilter":
+                        mIsFilter = (value == "True");
+                        break;
+                    case "IpFilter":
+                        mIpFilter = value;
+                        break;
+                    case "HTTPPort":
+                        textBox_HTPPort.Text = value;
+                        break;
+                    case "Multicast":
+                        checkBox_Multicast.Checked = (value == "True");
+                        break;
+                }
+            }
+        }
+
+        private void IniSave()
+        {
+            string[] lines = { "IsFilter=" + mIsFilter, "IpFilter=" + mIpFilter, "HTTPPort=" + textBox_HTPPort.Text, "Multicast=" + checkBox_Multicast.Checked };
+            try
+            {
+                File.WriteAllLines(IniPath(), lines);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("IniSave() error : " + ex.Message);
+            }
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace MaintenanceTool
 		static void Main(string[] args)
 		{
 		    System.Windows.Forms.Application.EnableVisualStyles();
+		    System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 		    System.Windows.Forms.Application.Run(new Form1());
 		}
 	}

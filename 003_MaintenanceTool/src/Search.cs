@@ -251,7 +251,6 @@ namespace MaintenanceTool
                 IPEndPoint ipe = new IPEndPoint(Nic.IP, MULTICASTPORTNUM);
 
                 sock.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReceiveTimeout, 100);
-                sock.SetSocketOption(SocketOptionLevel.Udp, SocketOptionName.Debug, 1);
                 sock.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, 1);
                 // With a TTL of 32, the query can cross routers.
                 sock.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.MulticastTimeToLive, 32);

@@ -1,0 +1,32 @@
+/*
+ * The main window's start and its settings file.
+ */
+using System.Windows.Forms;
+using Xunit;
+
+namespace MaintenanceTool.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void TheWindowStartsOnVideoEncodingAndKeepsPortAndMulticastBetweenRuns()
+        {
+            Form1 form = Ui.NewForm();
+            Assert.Equal(2, Ui.Get<TabControl>(form, "tabControl_menu").SelectedIndex);
+            Assert.Equal("h264", Ui.Get<ComboBox>(form, "comboBox_EncType1").Text);
+            Assert.Equal("h264", Ui.Get<ComboBox>(form, "comboBox_EncType2").Text);
+            Assert.Equal("1536", Ui.Get<ComboBox>(form, "comboBox_BitrateValue1").Text);
+            Assert.Equal(640, Ui.Get<AxCasinoLib.AxSV12viewer>(form, "axSV12viewer").DispWidth);
+            Ui.Get<TextBox>(form, "textBox_HTPPort").Text = "8081";
+            Ui.Get<CheckBox>(form, "checkBox_Multicast").Checked = false;
+            Ui.Close(form);
+
+            Form1 again = new Form1();
+            again.Show();
+            Assert.Equal("8081", Ui.Get<TextBox>(again, "textBox_HTPPort").Text);
+            Assert.False(Ui.Get<CheckBox>(again, "checkBox_Multicast").Checked);
+            Assert.False(Ui.Get<bool>(again, "mIsMulticast"));
+            Ui.Close(again);
+        }
+    }
+}
