@@ -28,5 +28,27 @@ namespace MaintenanceTool.Tests
             Assert.False(Ui.Get<bool>(again, "mIsMulticast"));
             Ui.Close(again);
         }
+
+        [Fact]
+        public void CtrlFTogglesFullViewAndTheSizeButtonCollapsesTheList()
+        {
+            Form1 form = Ui.NewForm();
+            AxCasinoLib.AxSV12viewer viewer = Ui.Get<AxCasinoLib.AxSV12viewer>(form, "axSV12viewer");
+            Ui.Raise(viewer, "PreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Control | Keys.F));
+            Assert.Equal(form.ClientSize, viewer.Size);
+            Assert.Equal(form.ClientSize.Width, viewer.DispWidth);
+            Ui.Raise(viewer, "PreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Control | Keys.F));
+            Assert.Equal(new System.Drawing.Size(640, 480), viewer.Size);
+            Assert.Equal(Ui.Get<RichTextBox>(form, "richTextBox1").Location, viewer.Location);
+
+            Ui.Click(form, "button_changesize");
+            Assert.True(Ui.Grid(form).Height > 210);
+            Assert.False(Ui.Get<TabControl>(form, "tabControl_menu").Visible);
+            Ui.Click(form, "button_changesize");
+            Assert.Equal(210, Ui.Grid(form).Height);
+            Assert.True(Ui.Get<TabControl>(form, "tabControl_menu").Visible);
+            Assert.True(viewer.Visible);
+            Ui.Close(form);
+        }
     }
 }

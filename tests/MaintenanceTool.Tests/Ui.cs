@@ -157,6 +157,8 @@ namespace MaintenanceTool.Tests
         public readonly List<string> Messages = new List<string>();
         public string Answer;
         public string FileName;
+        /// <summary>For the search dialog: the IP filter to turn on, or null for none.</summary>
+        public string Filter;
 
         public Dialogs(string answer = "OK", string fileName = null)
         {
@@ -204,6 +206,11 @@ namespace MaintenanceTool.Tests
                 }
                 else if (f is FormSearchSetting)
                 {
+                    FindAll(f).OfType<CheckBox>().Single().Checked = Filter != null;
+                    if (Filter != null)
+                    {
+                        FindAll(f).OfType<TextBox>().Single().Text = Filter;
+                    }
                     Button(f, Answer).PerformClick();
                 }
             }
