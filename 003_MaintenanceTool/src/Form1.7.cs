@@ -159,8 +159,11 @@ namespace MaintenanceTool {
     /// Adds one list row from mCameraInfo; a value the camera did not give shows as "---".
     /// </summary>
     private void DrawSearchRow(string SubnetMask) {
-      string stream = (mCameraInfo.EncType ?? "---") + " " + (mCameraInfo.Resolution ?? "---") + " " + (mCameraInfo.FrameRate ?? "---") + "fps";
+      string stream = "---";
       int bitrate;
+      if (mCameraInfo.EncType != null) {
+        stream = mCameraInfo.EncType + " " + mCameraInfo.Resolution + " " + mCameraInfo.FrameRate + "fps";
+      }
       if (int.TryParse(mCameraInfo.BitRate, out bitrate)) {
         stream += " " + (bitrate / 1000).ToString() + "kbps";
       }
