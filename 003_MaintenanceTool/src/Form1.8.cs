@@ -382,13 +382,6 @@ namespace MaintenanceTool
         /// </summary>
         private void FileExport()
         {
-            SaveFileDialog sfd = new SaveFileDialog();
-            sfd.Filter = "csv file(*.csv)|*.csv";
-            sfd.Title = "export";
-            if (sfd.ShowDialog() != DialogResult.OK)
-            {
-                return;
-            }
             List<string> lines = new List<string>();
             lines.Add("Model Name," + mModelName);
             if (mIsSV14)
@@ -434,7 +427,7 @@ namespace MaintenanceTool
             {
                 lines.Add("CLVI," + GetCLVIValue());
             }
-            WriteSettingFile(sfd.FileName, lines);
+            WriteSettingFile(lines);
         }
 
         /// <summary>
@@ -473,13 +466,6 @@ namespace MaintenanceTool
         /// </summary>
         private void FileExport_EncodeSettings()
         {
-            SaveFileDialog sfd = new SaveFileDialog();
-            sfd.Filter = "csv file(*.csv)|*.csv";
-            sfd.Title = "export";
-            if (sfd.ShowDialog() != DialogResult.OK)
-            {
-                return;
-            }
             List<string> lines = new List<string>();
             ComboBox[,] combos = EncodeCombos();
             for (int i = 0; i < 3; i++)
@@ -489,18 +475,25 @@ namespace MaintenanceTool
                     lines.Add(ENCODE_ITEMS[j] + "(No." + (i + 1) + ")," + combos[i, j].Text);
                 }
             }
-            WriteSettingFile(sfd.FileName, lines);
+            WriteSettingFile(lines);
         }
 
         /// <summary>
-        /// Writes the lines in ASCII like button_csv_Click; a file held by another program shows
-        /// the same message.
+        /// Asks for the file with a save dialog and writes the lines in ASCII like
+        /// button_csv_Click; a file held by another program shows the same message.
         /// </summary>
-        private void WriteSettingFile(string path, List<string> lines)
+        private void WriteSettingFile(List<string> lines)
         {
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.Filter = "csv file(*.csv)|*.csv";
+            sfd.Title = "export";
+            if (sfd.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             try
             {
-                File.WriteAllLines(path, lines.ToArray(), Encoding.GetEncoding("ASCII"));
+                File.WriteAllLines(sfd.FileName, lines.ToArray(), Encoding.GetEncoding("ASCII"));
             }
             catch (System.IO.IOException)
             {
