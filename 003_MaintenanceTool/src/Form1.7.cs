@@ -152,6 +152,7 @@ namespace MaintenanceTool {
         button_FocusAdjust.Enabled = true;
         button_Copy.Enabled = true;
         Cursor.Current = Cursors.Default;
+        dataGridView_list_SelectionChanged(dataGridView_list, EventArgs.Empty);
       }));
     }
 

@@ -1,10 +1,11 @@
 /*
  * Stand-in for the network cameras the maintenance tool talks to: there is no real camera here.
  * A Camera is one made-up camera: its address, model name, password and parameter table. It
- * answers the items of a /api/param request as DESIGN.md "The camera protocol" describes:
- * "key" reads, "key=value" writes (only values the tool's own switches use are accepted), and
- * the three save items. Focus passes and one-push white balance are simulated with time stamps
- * and a counter.
+ * answers the items of a /api/param request, one line per item: "key" reads and answers
+ * "key=value&200 OK", "key=value" writes and answers "key&202 Accepted" (only values the tool's
+ * own switches use are accepted; others get "&400 Bad Request"), and the three save items.
+ * Focus passes and one-push white balance are simulated with time stamps and a counter.
+ * README.md names this stand-in and how to start it.
  */
 using System;
 using System.Collections.Generic;

@@ -56,6 +56,7 @@ namespace MaintenanceTool.Tests
                 Assert.NotEqual("---", row.Cells["col_Version"].Value);
             }
             Assert.Equal("Total : 3", Ui.Get<Label>(form, "label_total").Text);
+            Assert.Equal(grid["col_IP", grid.CurrentRow.Index].Value, Ui.Get<TextBox>(form, "textBox_IPaddress").Text);
 
             grid.CurrentCell = grid["col_IP", 2];
             Assert.Equal(grid["col_IP", 2].Value, Ui.Get<TextBox>(form, "textBox_IPaddress").Text);
