@@ -3,7 +3,8 @@
  * A Camera is one made-up camera: its address, model name, password and parameter table. It
  * answers the items of a /api/param request, one line per item: "key" reads and answers
  * "key=value&200 OK", "key=value" writes and answers "key&202 Accepted" (only values the tool's
- * own switches use are accepted; others get "&400 Bad Request"), and the three save items.
+ * own switches use are accepted), an unknown key or refused value answers "&400 Bad Request",
+ * and the three save items answer "&200 OK".
  * Focus passes and one-push white balance are simulated with time stamps and a counter.
  * README.md names this stand-in and how to start it.
  */
