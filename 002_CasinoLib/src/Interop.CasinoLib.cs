@@ -29,8 +29,9 @@ namespace CasinoLib {
         }
 
         public void Dispose() {
-            // Finalize runs here directly, so SuppressFinalize then keeps the garbage collector
-            // from running it a second time.
+            // Finalize, the plain method below, releases the sinks and the connection point at
+            // once; the garbage collector never calls it, and SuppressFinalize skips the object's
+            // finalization.
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }

@@ -56,6 +56,7 @@ namespace MaintenanceTool
             {
                 Console.WriteLine("SocketException caught!!");
                 ErrorCode = "[Connect error] Socket access error.\r\n";
+                if (sock != null) sock.Close();
                 sock = null;
             }
             catch (ArgumentException ae)
@@ -143,9 +144,8 @@ namespace MaintenanceTool
                         //make data
                         ms.Write(recvData, 0, recvSize);
                         // The buffer is cumulative, so the whole stream is decoded again on each
-                        // pass and appended. After the second chunk, responseData holds the first
-                        // chunk twice.
-                        responseData += enc.GetString(ms.GetBuffer(), 0, (int)ms.Length);
+                        // pass and replaces the text so far.
+                        responseData = enc.GetString(ms.GetBuffer(), 0, (int)ms.Length);
                         int pos = responseData.IndexOf("\r\n\r\n");
 
                         if (pos != -1)
@@ -171,7 +171,7 @@ namespace MaintenanceTool
                                     // number.
                                     int int_datalen = int.Parse(datalen);
 
-                                    if (response_count > int_datalen)
+                                    if (response_count < int_datalen)
                                     {
                                         Console.WriteLine("The packet is divided.");
                                         continue;
@@ -191,8 +191,8 @@ namespace MaintenanceTool
                                 {
                                     int response_count = responseData.Length - pos;
                                     // Example: with Content-Length 106, the read is complete once
-                                    // 100 body characters are present.
-                                    int int_datalen = int.Parse(len) - 6;
+                                    // 106 body characters are present.
+                                    int int_datalen = int.Parse(len);
 
                                     if (response_count < int_datalen)
                                         continue;
@@ -214,7 +214,7 @@ namespace MaintenanceTool
                                 if ((datalen = getString(responseData, "Content-Length:", "\r\n")) != null)
                                 {
                                     int response_count = responseData.Length - pos;
-                                    int int_datalen = int.Parse(datalen) - 6;
+                                    int int_datalen = int.Parse(datalen);
 
                                     if (response_count < int_datalen)
                                     {
@@ -275,9 +275,9 @@ namespace MaintenanceTool
         {
             try
             {
-                // Shutdown before Close so both directions are ended. Errors are only recorded.
+                // Shutdown before Close so both directions are ended. Errors are only recorded,
+                // and the socket is closed either way.
                 sock.Shutdown(SocketShutdown.Both);
-                sock.Close();
             }
             catch (SocketException se)
             {
@@ -288,6 +288,10 @@ namespace MaintenanceTool
             {
                 Console.WriteLine("CloseTCP() - ObjectDisposedException");
                 ErrorCode = "CloseTCP() - ObjectDisposedException";
+            }
+            finally
+            {
+                sock.Close();
             }
         }
 

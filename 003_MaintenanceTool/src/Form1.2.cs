@@ -18,9 +18,11 @@ namespace MaintenanceTool
     private void GetCameraSettings()
     {
       // Holds syncObject for the whole read, so mCameraSettiongs is filled by one caller at a time
-      // among those that use the same lock. The ref overload takes no lock.
+      // among those that use the same lock, and released even when a value fails to parse. The
+      // ref overload takes no lock.
       System.Threading.Monitor.Enter(syncObject);
-      
+      try
+      {
       string args;
       string outputResult;
 
@@ -186,8 +188,11 @@ namespace MaintenanceTool
       Console.WriteLine(EASYAV + " = " + mCameraSettiongs.AvePeak);
       Console.WriteLine(BACKLIGHT + " = " + mCameraSettiongs.BackLight);
       Console.WriteLine(CLVI + " = " + mCameraSettiongs.CLVI);
-
-      System.Threading.Monitor.Exit(syncObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit(syncObject);
+      }
     }
 
     /// <summary>

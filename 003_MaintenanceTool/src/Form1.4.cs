@@ -1290,7 +1290,7 @@ namespace MaintenanceTool
         {
 
             string gamma;
-            switch (comboBox_BlackLevel.SelectedIndex)
+            switch (comboBox_Gamma_SV14.SelectedIndex)
             {
                 case 0:
                     gamma = "1";

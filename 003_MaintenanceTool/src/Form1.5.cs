@@ -101,7 +101,10 @@ namespace MaintenanceTool
             }
 
             // 本体が見つからなかった場合は、異常終了する
-            if (ret == false)
+            // A port box that is empty or not a number ends the same way, before any connection
+            // field is updated.
+            int port;
+            if (ret == false || !int.TryParse(textBox_HTPPort.Text, out port))
             {
                 axSV12viewer.IP = "0.0.0.0";
                 axSV12viewer.HttpPort = 0;
@@ -114,9 +117,7 @@ namespace MaintenanceTool
             // 前の接続データと異なる場合はFalseで表示してしまうのを防ぐため
             // 接続情報を更新する
             mIPaddr = textBox_IPaddress.Text;
-            // The port text must parse as an integer, otherwise int.Parse throws before any
-            // connection field past mIPaddr is updated.
-            mHTTPport = int.Parse(textBox_HTPPort.Text);
+            mHTTPport = port;
             mPassword = textBox_password.Text;
             mModelName = modelname;
             Console.WriteLine("IP Address : " + mIPaddr);
@@ -372,7 +373,7 @@ namespace MaintenanceTool
                 groupBox_ColorLevel.Location = new Point(groupBox_ColorLevel.Margin.Left, groupBox_Iris.Location.Y + groupBox_Iris.Size.Height + groupBox_Iris.Margin.Bottom + groupBox_ColorLevel.Margin.Top);
                 groupBox_BlackLevel.Location = new Point(groupBox_BlackLevel.Margin.Left, groupBox_ColorLevel.Location.Y + groupBox_ColorLevel.Size.Height + groupBox_ColorLevel.Margin.Bottom + groupBox_BlackLevel.Margin.Top);
                 groupBox_Gamma_SV14.Location = new Point(groupBox_Gamma_SV14.Margin.Left, groupBox_BlackLevel.Location.Y + groupBox_BlackLevel.Size.Height + groupBox_BlackLevel.Margin.Bottom + groupBox_Gamma_SV14.Margin.Top);
-                groupBox_EnhanceLevel.Location = new Point(groupBox_EnhanceLevel.Margin.Left, groupBox_Gamma_SV14.Location.Y + groupBox_Gamma_SV14.Size.Height + groupBox_Gamma.Margin.Bottom + groupBox_EnhanceLevel.Margin.Top);
+                groupBox_EnhanceLevel.Location = new Point(groupBox_EnhanceLevel.Margin.Left, groupBox_Gamma_SV14.Location.Y + groupBox_Gamma_SV14.Size.Height + groupBox_Gamma_SV14.Margin.Bottom + groupBox_EnhanceLevel.Margin.Top);
                 groupBox_3DDNR.Location = new Point(groupBox_3DDNR.Margin.Left, groupBox_EnhanceLevel.Location.Y + groupBox_EnhanceLevel.Size.Height + groupBox_EnhanceLevel.Margin.Bottom + groupBox_3DDNR.Margin.Top);
                 groupBox_WhiteBalance_SV14.Location = new Point(groupBox_WhiteBalance_SV14.Margin.Left, groupBox_3DDNR.Location.Y + groupBox_3DDNR.Size.Height + groupBox_3DDNR.Margin.Bottom + groupBox_WhiteBalance_SV14.Margin.Top);
                 groupBox_ALC_SV14.Location = new Point(groupBox_ALC_SV14.Margin.Left, groupBox_WhiteBalance_SV14.Location.Y + groupBox_WhiteBalance_SV14.Size.Height + groupBox_WhiteBalance_SV14.Margin.Bottom + groupBox_ALC_SV14.Margin.Top);

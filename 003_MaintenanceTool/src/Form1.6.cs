@@ -123,7 +123,7 @@ namespace MaintenanceTool
         }
         /// <summary>
         /// Scrolling only mirrors the value into the numeric box. Nothing is sent until mouse up or
-        /// an arrow key up, so dragging does not issue a request for every step.
+        /// a moving key's key up, so dragging does not issue a request for every step.
         /// </summary>
         private void trackBar_brightness_Scroll(object sender, EventArgs e)
         {
@@ -141,12 +141,13 @@ namespace MaintenanceTool
         }
 
         /// <summary>
-        /// Only arrow keys send a value, since they are the keys that move the track bar. Other
-        /// keys such as Tab do not send.
+        /// Only the keys that move the track bar (arrows, Page Up/Down, Home, End) send a value.
+        /// Other keys such as Tab do not send.
         /// </summary>
         private void trackBar_brightness_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
+                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendBrightnessValue(trackBar_brightness.Value);
@@ -183,7 +184,8 @@ namespace MaintenanceTool
 
         private void trackBar_ColorLevel_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
+                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendColorLevelValue(GetColorLevelValue());
@@ -245,7 +247,8 @@ namespace MaintenanceTool
 
         private void trackBar_EnhanceLevel_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
+                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendEnhanceLevelValu(GetEnhanceLevelValu());
@@ -339,7 +342,8 @@ namespace MaintenanceTool
 
         private void trackBar_AWC_R_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
+                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendRGainValue(trackBar_AWC_R.Value);
@@ -376,7 +380,8 @@ namespace MaintenanceTool
 
         private void trackBar_AWC_B_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
+                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendBGainValue(trackBar_AWC_B.Value);
@@ -573,7 +578,8 @@ namespace MaintenanceTool
         }
 
         /// <summary>
-        /// The success or failure of the save is shown before the working set is refreshed.
+        /// The success or failure of the save is shown; only a successful save refreshes the
+        /// working set.
         /// </summary>
         private void button_User_Set_Click(object sender, EventArgs e)
         {
@@ -582,6 +588,7 @@ namespace MaintenanceTool
             if (res == false)
             {
                 MessageBox.Show("Failed to save settings.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             else
             {
@@ -870,9 +877,12 @@ namespace MaintenanceTool
                     }
                 }
             }
-            // The search cancel flag and the settings save still run when closing is cancelled, so
-            // the settings are saved on every close attempt.
-            mSearchCancel = true;
+            // A running search is cancelled only when the form really closes; the settings are
+            // saved on every close attempt.
+            if (!e.Cancel)
+            {
+                mSearchCancel = true;
+            }
             IniSave();
 
         }

@@ -108,7 +108,9 @@ namespace MaintenanceTool {
     /// </summary>
     private void SearchThread() {
       mSearchCancel = false;
-      int HTTPPort = int.Parse(textBox_HTPPort.Text);
+      // A port box that is empty or not a number leaves port 0, where no camera answers.
+      int HTTPPort;
+      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
       string password = textBox_password.Text;
       List<Search.SEARCH_INFO> SearchList = new List<Search.SEARCH_INFO>();
       try {
@@ -255,6 +257,10 @@ namespace MaintenanceTool {
     /// pending.
     /// </summary>
     private void AdjustThread() {
+      // A port box that is empty or not a number leaves port 0, where no camera answers, so each
+      // checked row ends in Error.
+      int HTTPPort;
+      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
       this.Invoke(new ProcDelegate(AdjustStart));
       List<int> iAdjustList = new List<int>();
       List<int> iOpAutoList = new List<int>();
@@ -272,7 +278,7 @@ namespace MaintenanceTool {
           if (dataGridView_list["col_ModelName", row.Index].Value.ToString().IndexOf("H657") == -1) {
             // Focus調整
             iAdjustList.Add(row.Index);
-            string HttpRes = APIcall(ipadrr, int.Parse(textBox_HTPPort.Text), textBox_password.Text, PARAM + ADJUSTMODE + "=day");
+            string HttpRes = APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUSTMODE + "=day");
           } else {
             // OPAUTO
             iOpAutoList.Add(row.Index);
@@ -285,8 +291,8 @@ namespace MaintenanceTool {
       foreach (int index in iOpAutoList) {
         string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
         // Read the current adjust value first so it can be put back later; a camera that was on
-        // easy_auto is recorded in oldEasyAutoList and restored after the polling loop.
-        string HttpRes = APIcall(ipadrr, int.Parse(textBox_HTPPort.Text), textBox_password.Text, PARAM + ADJUST);
+        // easy_auto is recorded in oldEasyAutoList and restored after the polling loops.
+        string HttpRes = APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUST);
         string Ans = SocketClass.getString(HttpRes, ADJUST + "=", "&200 OK");
         // No readable answer marks the row as an error and drops it from iOpAutoList afterwards,
         // so it is not later drawn as Done.
@@ -299,7 +305,7 @@ namespace MaintenanceTool {
         if(Ans == "easy_auto") {
           oldEasyAutoList.Add(index);
         } 
-        APIcall(ipadrr, int.Parse(textBox_HTPPort.Text), textBox_password.Text, PARAM + ADJUST + "=op_auto");
+        APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUST + "=op_auto");
       }
       // Removal happens after the loop because a List cannot be changed while foreach is iterating
       // it.
@@ -312,7 +318,7 @@ namespace MaintenanceTool {
         List<int> iDelList = new List<int>();
         foreach (int index in iAdjustList) {
           string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
-          string HttpRes = APIcall(ipadrr, int.Parse(textBox_HTPPort.Text), textBox_password.Text, PARAM + ADJUSTSTATUS);
+          string HttpRes = APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUSTSTATUS);
           string Ans = SocketClass.getString(HttpRes, ADJUSTSTATUS + "=", "&200 OK");
           // A null answer is added to iDelList here and again by the else-if branch below, since
           // null is not "initialize"; Remove on the duplicate does nothing.
@@ -325,7 +331,7 @@ namespace MaintenanceTool {
           // to wait for that to finish.
           if (Ans == "stop") {
             // ピント合わせ正常完了
-            APIcall(ipadrr, int.Parse(textBox_HTPPort.Text), textBox_password.Text, PARAM + ADJUST + "=op_auto");
+            APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUST + "=op_auto");
             stopOpAutoList.Add(index);
             iDelList.Add(index);
           } else if (Ans != "initialize") {
@@ -339,15 +345,9 @@ namespace MaintenanceTool {
         }
         Thread.Sleep(1000);
       }
-      // 旧EZAuto処理戻し
-      foreach (int index in oldEasyAutoList) {
-        string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
-        APIcall(ipadrr, int.Parse(textBox_HTPPort.Text), textBox_password.Text, PARAM + ADJUST + "=easy_auto");
-      }
-      // 正常完了処理
+      // The op_auto cameras are polled with the others below until their auto adjust ends.
       foreach (int index in iOpAutoList) {
-        mDrawIndex = index;
-        this.Invoke(new ProcDelegate(DrawAdjustDone));
+        stopOpAutoList.Add(index);
       }
 
       // 自動調整の完了をまつ
@@ -355,7 +355,7 @@ namespace MaintenanceTool {
         List<int> iDelList = new List<int>();
         foreach (int index in stopOpAutoList) {
           string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
-          string HttpRes = APIcall(ipadrr, int.Parse(textBox_HTPPort.Text), textBox_password.Text, PARAM + ADJUSTSTATUS);
+          string HttpRes = APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUSTSTATUS);
           string Ans = SocketClass.getString(HttpRes, ADJUSTSTATUS + "=", "&200 OK");
           if (Ans == null) {
             mDrawIndex = index;
@@ -378,10 +378,15 @@ namespace MaintenanceTool {
         foreach (int index in iDelList) {
           // 選択肢に戻す
           string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
-          APIcall(ipadrr, int.Parse(textBox_HTPPort.Text), textBox_password.Text, PARAM + ADJUSTMODE + "=select");
+          APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUSTMODE + "=select");
           stopOpAutoList.Remove(index);
         }
         Thread.Sleep(1000);
+      }
+      // 旧EZAuto処理戻し
+      foreach (int index in oldEasyAutoList) {
+        string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
+        APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUST + "=easy_auto");
       }
       // Controls are re-enabled only after both polling loops have drained. A camera that never
       // reports a final state keeps this thread looping and the UI locked.
@@ -495,7 +500,8 @@ namespace MaintenanceTool {
     private void EncodeSetting() {
       bool Comp;
       string ipaddr = dataGridView_list["col_IP", mDrawIndex].Value.ToString();
-      int HTTPPort = int.Parse(textBox_HTPPort.Text);
+      int HTTPPort;
+      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
       string password = textBox_password.Text;
 
       Comp = SendEncodeSettings(ipaddr, HTTPPort, password);
@@ -533,9 +539,10 @@ namespace MaintenanceTool {
       string ipaddr;
       string HttpRes;
       string HttpAns;
-      // Port and password are read before the first Invoke. int.Parse throws here if the port box
-      // is not a number, and the thread ends before the UI is ever locked.
-      int HTTPPort = int.Parse(textBox_HTPPort.Text);
+      // Port and password are read before the first Invoke. A port box that is empty or not a
+      // number leaves port 0, where no camera answers, so each checked row ends in Error.
+      int HTTPPort;
+      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
       string password = textBox_password.Text;
 
       this.Invoke(new ProcDelegate(EncodeStart));
@@ -580,7 +587,8 @@ namespace MaintenanceTool {
 
       string ipaddr;
       string HttpRes;
-      int HTTPPort = int.Parse(textBox_HTPPort.Text);
+      int HTTPPort;
+      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
       string password = textBox_password.Text;
 
       this.Invoke(new ProcDelegate(EncodeStart));

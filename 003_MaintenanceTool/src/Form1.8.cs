@@ -60,7 +60,9 @@ namespace MaintenanceTool
             string[] item;
             string item0, item1;
             // ReadLine returns null at end of file, which ends the loop; an empty file returns the
-            // default struct.
+            // default struct. The reader is closed even when a value fails to parse.
+            try
+            {
             while ((line = sr.ReadLine()) != null)
             {
                 // Split keeps empty fields, so "Brightness," gives two items with an empty value,
@@ -154,8 +156,12 @@ namespace MaintenanceTool
                     }
                 }
             }
-            // Closing the reader also closes the FileStream underneath it.
-            sr.Close();
+            }
+            finally
+            {
+                // Closing the reader also closes the FileStream underneath it.
+                sr.Close();
+            }
 
             return settings;
         }
@@ -697,16 +703,16 @@ namespace MaintenanceTool
 
         /// <summary>
         /// Runs a one-push white balance in a fixed order. It sends the request, waits six seconds
-        /// on the calling thread, switches the mode to manual, then reads the resulting R and B
-        /// gains back from the camera into the controls. The white-balance group is disabled from
-        /// the start of the sequence and enabled again at its end.
+        /// while the window goes on drawing and answering, switches the mode to manual, then reads
+        /// the resulting R and B gains back from the camera into the controls. The white-balance
+        /// group is disabled from the start of the sequence and enabled again at its end.
         /// </summary>
-        private void button_OnePushAWC_SV14_Click(object sender, EventArgs e)
+        private async void button_OnePushAWC_SV14_Click(object sender, EventArgs e)
         {
             Console.WriteLine("- OnePushAWC button click -");
             groupBox_WhiteBalance_SV14.Enabled = false;
             SendOnePushAWC();
-            System.Threading.Thread.Sleep(6000);
+            await System.Threading.Tasks.Task.Delay(6000);
             SetWhiteBalanceValue("manual");
             // One query asks for both gains, and each is then taken from the same reply using its
             // own marker, RGAIN or BGAIN followed by "=s".
@@ -727,7 +733,7 @@ namespace MaintenanceTool
 
         /// <summary>
         /// Dragging only mirrors the value into the numeric box. The camera receives the value on
-        /// mouse-up or arrow-key release, so one drag sends once.
+        /// mouse-up or key release, so one drag sends once.
         /// </summary>
         private void trackBar_AWC_R_SV14_Scroll(object sender, EventArgs e)
         {
@@ -736,12 +742,13 @@ namespace MaintenanceTool
         }
 
         /// <summary>
-        /// Only arrow-key releases send the value, covering slider moves made from the keyboard
-        /// that never produce a mouse-up.
+        /// Only releases of the keys that move the slider (arrows, Page Up/Down, Home, End) send
+        /// the value, covering slider moves made from the keyboard that never produce a mouse-up.
         /// </summary>
         private void trackBar_AWC_R_SV14_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
+                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendRGainValue(trackBar_AWC_R_SV14.Value);
@@ -776,7 +783,7 @@ namespace MaintenanceTool
 
         /// <summary>
         /// The B-gain handlers below repeat the R-gain pattern: mirror the value while it moves,
-        /// and send it on mouse-up or arrow-key release.
+        /// and send it on mouse-up or key release.
         /// </summary>
         private void trackBar_AWC_B_SV14_Scroll(object sender, EventArgs e)
         {
@@ -792,7 +799,8 @@ namespace MaintenanceTool
 
         private void trackBar_AWC_B_SV14_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
+                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendBGainValue(trackBar_AWC_B_SV14.Value);
@@ -992,12 +1000,14 @@ namespace MaintenanceTool
                 {
                     // Append is false, so an existing file is overwritten, and the ASCII encoding
                     // writes any non-ASCII character as '?'.
-                    StreamWriter sw = new StreamWriter(sfd.FileName, false, Encoding.GetEncoding("ASCII"));
+                    // The writer is closed even when a row fails to write.
+                    using (StreamWriter sw = new StreamWriter(sfd.FileName, false, Encoding.GetEncoding("ASCII")))
+                    {
                     foreach (DataGridViewRow row in dataGridView_list.Rows)
                     {
                         sw.WriteLine(string.Format("{0},{1},{2},{3},{4},{5}", row.Cells["col_IP"].Value.ToString(), row.Cells["col_ModelName"].Value.ToString(), row.Cells["col_Stream"].Value.ToString(), row.Cells["col_Multicast"].Value.ToString(), row.Cells["col_ONVIF"].Value.ToString(), row.Cells["col_Version"].Value.ToString()));
                     }
-                    sw.Close();
+                    }
                 }
                 catch (System.IO.IOException)
                 {

@@ -142,9 +142,15 @@ namespace MaintenanceTool
             List<SEARCH_INFO> SearchInfo = new List<SEARCH_INFO>();
 
             GetBroadcastSocket();
-            SendBroadcast();
-            SearchInfo = RecvBroadcast(); ;
-            CloseBroadcastSocket();
+            try
+            {
+                SendBroadcast();
+                SearchInfo = RecvBroadcast(); ;
+            }
+            finally
+            {
+                CloseBroadcastSocket();
+            }
 
             return SearchInfo;
         }
@@ -156,7 +162,7 @@ namespace MaintenanceTool
                                           SocketType.Dgram, 
                                           System.Net.Sockets.ProtocolType.Udp);
             // Any nonzero value turns the option on.
-            mBroadcastSocket.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.ReuseAddress, 128);
+            mBroadcastSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, 128);
             mBroadcastSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
             // Receive waits 100 ms. When it times out, the SocketException ends the collection
             // loop in RecvBroadcast.
@@ -192,9 +198,10 @@ namespace MaintenanceTool
                     if (0 < RecvSize)
                     {
                         SEARCH_INFO CameraSearchInfo = new SEARCH_INFO();
-                        GetCameraInfo(ResponseData, ref CameraSearchInfo);
-
-                        ResponseLists.Add(CameraSearchInfo);
+                        if (GetCameraInfo(ResponseData, RecvSize, ref CameraSearchInfo))
+                        {
+                            ResponseLists.Add(CameraSearchInfo);
+                        }
                     }
                     else break;
                 }
@@ -224,10 +231,16 @@ namespace MaintenanceTool
         {
             List<SEARCH_INFO> SearchInfo = new List<SEARCH_INFO>();
 
-            GetMulticastSocket();
-            SendMulticast();
-            SearchInfo = RecvMulticast();
-            CloseMulticastSocket();
+            try
+            {
+                GetMulticastSocket();
+                SendMulticast();
+                SearchInfo = RecvMulticast();
+            }
+            finally
+            {
+                CloseMulticastSocket();
+            }
 
             return SearchInfo;
         }
@@ -255,12 +268,21 @@ namespace MaintenanceTool
                 // With a TTL of 32, the query can cross routers.
                 sock.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.MulticastTimeToLive, 32);
 
-                sock.Bind(ipe);
-                
-                System.Net.Sockets.MulticastOption MultiCastOption;
-                MultiCastOption = new System.Net.Sockets.MulticastOption(IPAddress.Parse(MULTICASTRECVADDRESS));
-                        
-                sock.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, MultiCastOption);
+                try
+                {
+                    sock.Bind(ipe);
+
+                    System.Net.Sockets.MulticastOption MultiCastOption;
+                    MultiCastOption = new System.Net.Sockets.MulticastOption(IPAddress.Parse(MULTICASTRECVADDRESS), Nic.IP);
+
+                    sock.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, MultiCastOption);
+                }
+                catch (SocketException)
+                {
+                    // The sockets already listed are closed by MulticastProcess.
+                    sock.Close();
+                    throw;
+                }
 
                 if (!mMulticastSocket.Contains(sock))
                 {
@@ -306,9 +328,8 @@ namespace MaintenanceTool
                         if(0 < RecvSize)
                         {
                             SEARCH_INFO CameraSearchInfo = new SEARCH_INFO();
-                            GetCameraInfo(ResponseData, ref CameraSearchInfo);
-                            
-                            if(!ResponseLists.Contains(CameraSearchInfo))
+                            if(GetCameraInfo(ResponseData, RecvSize, ref CameraSearchInfo)
+                               && !ResponseLists.Contains(CameraSearchInfo))
                                 ResponseLists.Add(CameraSearchInfo);
                         }
                         else
@@ -343,7 +364,7 @@ namespace MaintenanceTool
                 // empty.
                 sock.SetSocketOption(SocketOptionLevel.IP,
                                      SocketOptionName.DropMembership,
-                                     new MulticastOption(IPAddress.Parse(MULTICASTRECVADDRESS), IPAddress.Any));
+                                     new MulticastOption(IPAddress.Parse(MULTICASTRECVADDRESS), ((IPEndPoint)sock.LocalEndPoint).Address));
 
                 sock.Close();
             }
@@ -360,12 +381,12 @@ namespace MaintenanceTool
         /// Parses a reply of the form "system.id=MODEL(IP/MASK)". Returns false and leaves the
         /// fields unset when the reply has no "200 OK".
         /// </summary>
-        private bool GetCameraInfo(Byte[] data,ref SEARCH_INFO SearchInfo)
+        private bool GetCameraInfo(Byte[] data, int size, ref SEARCH_INFO SearchInfo)
         {
             string str = "";
-            // The whole 2048-byte buffer is decoded, so bytes left from a longer earlier reply can
-            // follow this one.
-            str = System.Text.Encoding.ASCII.GetString(data);
+            // Only the size bytes of this reply are decoded, not what a longer earlier reply left
+            // in the buffer.
+            str = System.Text.Encoding.ASCII.GetString(data, 0, size);
 
             if (str.IndexOf("200 OK") < 0)
             {

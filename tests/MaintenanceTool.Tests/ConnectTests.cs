@@ -4,6 +4,10 @@
  */
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using AxCasinoLib;
 using CameraStandIn;
@@ -112,6 +116,37 @@ namespace MaintenanceTool.Tests
             Assert.Equal(0, viewer.HttpPort);
             Assert.Equal("0.0.0.0", Ui.Get<string>(form, "mIPaddr"));
             Assert.True(Ui.Grid(form).Rows.Cast<DataGridViewRow>().All(r => (string)r.Cells["col_Status"].Value == ""));
+
+            // An empty port box connects nothing either, and the last connection stays whole.
+            Ui.Connect(form, cams, cams.DayNight);
+            Get<TextBox>("textBox_HTPPort").Text = "";
+            Get<TextBox>("textBox_IPaddress").Text = cams.Easy.Address;
+            Ui.Click(form, "button_Connect");
+            Assert.Equal("0.0.0.0", viewer.IP);
+            Assert.Equal(cams.DayNight.Address, Ui.Get<string>(form, "mIPaddr"));
+            Assert.Equal(cams.Server.Port, Ui.Get<int>(form, "mHTTPport"));
+        }
+
+        [Theory]
+        [InlineData("text/plain")]
+        [InlineData("text/html")]
+        [InlineData("application/json")]
+        public void AReplyThatArrivesInTwoPiecesIsReadWhole(string type)
+        {
+            string body = "camera.scene(0).image.3ddnr=mid&200 OK\r\n";
+            string reply = "HTTP/1.1 200 OK\r\nContent-Type: " + type + "\r\nContent-Length: " + body.Length + "\r\n\r\n" + body;
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            object api = Activator.CreateInstance(typeof(Form1).Assembly.GetType("MaintenanceTool.ApiClass"));
+            Socket sock = (Socket)Ui.Call(api, "ConnectTCP", "127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
+            using (Socket camera = listener.AcceptSocket())
+            {
+                camera.Send(Encoding.ASCII.GetBytes(reply.Substring(0, reply.Length - 4)));
+                new Thread(() => { Thread.Sleep(300); camera.Send(Encoding.ASCII.GetBytes(reply.Substring(reply.Length - 4))); }).Start();
+
+                Assert.Equal(reply, Ui.Call(api, "RecvData", sock));
+            }
+            listener.Stop();
         }
 
         [Fact]
@@ -287,8 +322,11 @@ namespace MaintenanceTool.Tests
             Get<TextBox>("textBox_password").Text = "admin";
             Get<CheckBox>("checkBox_FocusAdjust_All").Checked = true;
             Assert.Equal(false, Ui.Cell(form, "col_FocusAdjust", Row(cams.Easy)));
+            cams.SV14.FocusSeconds = 5;
 
             Ui.Click(form, "button_FocusAdjust");
+            Ui.WaitFor(() => (string)Ui.Cell(form, "col_FocusAdjustStatus", Row(cams.SV14)) == "Done");
+            Assert.Equal("stop", cams.SV14.Get("camera.focus.status"));
             Ui.WaitFor(() => Get<Button>("button_FocusAdjust").Enabled && (string)Ui.Cell(form, "col_FocusAdjustStatus", Row(cams.DayNight)) == "Done");
 
             Assert.Equal("Done", Ui.Cell(form, "col_FocusAdjustStatus", Row(cams.SV14)));
@@ -297,6 +335,19 @@ namespace MaintenanceTool.Tests
             Assert.Equal("", Ui.Cell(form, "col_FocusAdjustStatus", Row(cams.Easy)));
             Assert.Equal("select", cams.DayNight.Get("camera.focus.adjust_mode"));
             Assert.Equal("easy_auto", cams.SV14.Get("camera.focus"));
+        }
+
+        [Fact]
+        public void FocusAdjustWithAnEmptyPortBoxEndsInErrorAndFreesTheWindow()
+        {
+            Get<TextBox>("textBox_HTPPort").Text = "";
+            Get<CheckBox>("checkBox_FocusAdjust_All").Checked = true;
+
+            Ui.Click(form, "button_FocusAdjust");
+            Ui.WaitFor(() => Get<Button>("button_FocusAdjust").Enabled && (string)Ui.Cell(form, "col_FocusAdjustStatus", Row(cams.DayNight)) == "Error");
+
+            Assert.Equal("Error", Ui.Cell(form, "col_FocusAdjustStatus", Row(cams.SV14)));
+            Assert.True(Ui.Grid(form).Enabled);
         }
     }
 }
