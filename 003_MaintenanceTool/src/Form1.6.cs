@@ -144,10 +144,15 @@ namespace MaintenanceTool
         /// Only the keys that move the track bar (arrows, Page Up/Down, Home, End) send a value.
         /// Other keys such as Tab do not send.
         /// </summary>
+        private static bool IsTrackBarKey(Keys key)
+        {
+            return key == Keys.Up || key == Keys.Down || key == Keys.Right || key == Keys.Left
+                || key == Keys.PageUp || key == Keys.PageDown || key == Keys.Home || key == Keys.End;
+        }
+
         private void trackBar_brightness_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
-                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
+            if (IsTrackBarKey(e.KeyCode))
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendBrightnessValue(trackBar_brightness.Value);
@@ -184,8 +189,7 @@ namespace MaintenanceTool
 
         private void trackBar_ColorLevel_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
-                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
+            if (IsTrackBarKey(e.KeyCode))
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendColorLevelValue(GetColorLevelValue());
@@ -247,8 +251,7 @@ namespace MaintenanceTool
 
         private void trackBar_EnhanceLevel_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
-                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
+            if (IsTrackBarKey(e.KeyCode))
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendEnhanceLevelValu(GetEnhanceLevelValu());
@@ -342,8 +345,7 @@ namespace MaintenanceTool
 
         private void trackBar_AWC_R_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
-                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
+            if (IsTrackBarKey(e.KeyCode))
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendRGainValue(trackBar_AWC_R.Value);
@@ -380,8 +382,7 @@ namespace MaintenanceTool
 
         private void trackBar_AWC_B_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
-                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
+            if (IsTrackBarKey(e.KeyCode))
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendBGainValue(trackBar_AWC_B.Value);

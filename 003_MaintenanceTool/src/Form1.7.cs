@@ -108,9 +108,7 @@ namespace MaintenanceTool {
     /// </summary>
     private void SearchThread() {
       mSearchCancel = false;
-      // A port box that is empty or not a number leaves port 0, where no camera answers.
-      int HTTPPort;
-      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
+      int HTTPPort = HttpPortBoxValue();
       string password = textBox_password.Text;
       List<Search.SEARCH_INFO> SearchList = new List<Search.SEARCH_INFO>();
       try {
@@ -156,6 +154,16 @@ namespace MaintenanceTool {
         Cursor.Current = Cursors.Default;
         dataGridView_list_SelectionChanged(dataGridView_list, EventArgs.Empty);
       }));
+    }
+
+    /// <summary>
+    /// The HTTP port box as a number. A box that is empty or not a number gives port 0, where no
+    /// camera answers, so the calls of a search, focus adjust or encode run end as failures.
+    /// </summary>
+    private int HttpPortBoxValue() {
+      int port;
+      int.TryParse(textBox_HTPPort.Text, out port);
+      return port;
     }
 
     /// <summary>
@@ -257,10 +265,7 @@ namespace MaintenanceTool {
     /// pending.
     /// </summary>
     private void AdjustThread() {
-      // A port box that is empty or not a number leaves port 0, where no camera answers, so each
-      // checked row ends in Error.
-      int HTTPPort;
-      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
+      int HTTPPort = HttpPortBoxValue();
       this.Invoke(new ProcDelegate(AdjustStart));
       List<int> iAdjustList = new List<int>();
       List<int> iOpAutoList = new List<int>();
@@ -500,8 +505,7 @@ namespace MaintenanceTool {
     private void EncodeSetting() {
       bool Comp;
       string ipaddr = dataGridView_list["col_IP", mDrawIndex].Value.ToString();
-      int HTTPPort;
-      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
+      int HTTPPort = HttpPortBoxValue();
       string password = textBox_password.Text;
 
       Comp = SendEncodeSettings(ipaddr, HTTPPort, password);
@@ -539,10 +543,8 @@ namespace MaintenanceTool {
       string ipaddr;
       string HttpRes;
       string HttpAns;
-      // Port and password are read before the first Invoke. A port box that is empty or not a
-      // number leaves port 0, where no camera answers, so each checked row ends in Error.
-      int HTTPPort;
-      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
+      // Port and password are read before the first Invoke.
+      int HTTPPort = HttpPortBoxValue();
       string password = textBox_password.Text;
 
       this.Invoke(new ProcDelegate(EncodeStart));
@@ -587,8 +589,7 @@ namespace MaintenanceTool {
 
       string ipaddr;
       string HttpRes;
-      int HTTPPort;
-      int.TryParse(textBox_HTPPort.Text, out HTTPPort);
+      int HTTPPort = HttpPortBoxValue();
       string password = textBox_password.Text;
 
       this.Invoke(new ProcDelegate(EncodeStart));

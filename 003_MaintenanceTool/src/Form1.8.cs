@@ -747,8 +747,7 @@ namespace MaintenanceTool
         /// </summary>
         private void trackBar_AWC_R_SV14_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
-                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
+            if (IsTrackBarKey(e.KeyCode))
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendRGainValue(trackBar_AWC_R_SV14.Value);
@@ -799,8 +798,7 @@ namespace MaintenanceTool
 
         private void trackBar_AWC_B_SV14_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Left
-                || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End)
+            if (IsTrackBarKey(e.KeyCode))
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
                 SendBGainValue(trackBar_AWC_B_SV14.Value);
