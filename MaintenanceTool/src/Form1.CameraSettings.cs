@@ -17,7 +17,7 @@ namespace MaintenanceTool
     /// </summary>
     private void GetCameraSettings()
     {
-      // Holds syncObject for the whole read, so mCameraSettiongs is filled by one caller at a time
+      // Holds syncObject for the whole read, so mCameraSettings is filled by one caller at a time
       // among those that use the same lock, and released even when a value fails to parse. The
       // ref overload takes no lock.
       System.Threading.Monitor.Enter(syncObject);
@@ -31,7 +31,7 @@ namespace MaintenanceTool
       if (!mIsSV14)
       {
         // Get image settings
-        args = PARAM + BRIGHTENESS
+        args = PARAM + BRIGHTNESS
             + "&" + COLORLEVEL + "&" + BLACKLEVEL + "&" + GAMMA + "&" + ENHANCE
             + "&" + DNR + "&" + WBC + "&" + RGAIN + "&" + BGAIN + "&" + AGC
             + "&" + SENSEUP + "&" + PRIORITY;
@@ -44,32 +44,32 @@ namespace MaintenanceTool
         // Each value is the text after "KEY=" and up to the "&200 OK" marker. A null result leaves
         // an int field at its earlier value, but a string field is set to null. A later compare
         // then treats a missing string value as different from an empty one.
-        strValue = SocketClass.getString(outputResult, BRIGHTENESS + "=", "&200 OK");
+        strValue = SocketClass.getString(outputResult, BRIGHTNESS + "=", "&200 OK");
         if (strValue != null)
         {
-          mCameraSettiongs.Brightness = int.Parse(strValue);
+          mCameraSettings.Brightness = int.Parse(strValue);
         }
         strValue = SocketClass.getString(outputResult, COLORLEVEL + "=", "&200 OK");
         if (strValue != null)
         {
-          mCameraSettiongs.ColorLevel = int.Parse(strValue);
+          mCameraSettings.ColorLevel = int.Parse(strValue);
         }
-        mCameraSettiongs.BlackLevel = SocketClass.getString(outputResult, BLACKLEVEL + "=", "&200 OK");
-        mCameraSettiongs.Gamma      = SocketClass.getString(outputResult, GAMMA + "=", "&200 OK");
+        mCameraSettings.BlackLevel = SocketClass.getString(outputResult, BLACKLEVEL + "=", "&200 OK");
+        mCameraSettings.Gamma      = SocketClass.getString(outputResult, GAMMA + "=", "&200 OK");
         strValue = SocketClass.getString(outputResult, ENHANCE + "=", "&200 OK");
         if (strValue != null)
         {
-          mCameraSettiongs.Enhance = int.Parse(strValue);
+          mCameraSettings.Enhance = int.Parse(strValue);
         }
-        mCameraSettiongs.DNR = SocketClass.getString(outputResult, DNR + "=", "&200 OK");
-        mCameraSettiongs.WBC = SocketClass.getString(outputResult, WBC + "=", "&200 OK");
+        mCameraSettings.DNR = SocketClass.getString(outputResult, DNR + "=", "&200 OK");
+        mCameraSettings.WBC = SocketClass.getString(outputResult, WBC + "=", "&200 OK");
 
         // Returned value of RGain ("RGAIN=s0" - s0 etc.)
         //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN=" (LXD18A5)
         strValue = SocketClass.getString(outputResult, RGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
-          mCameraSettiongs.RGain = int.Parse(strValue);
+          mCameraSettings.RGain = int.Parse(strValue);
         }
 
         // Returned value of BGain ("BGAIN=s0" - s0 etc.)
@@ -77,11 +77,11 @@ namespace MaintenanceTool
         strValue = SocketClass.getString(outputResult, BGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
-          mCameraSettiongs.BGain = int.Parse(strValue);
+          mCameraSettings.BGain = int.Parse(strValue);
         }
-        mCameraSettiongs.AGC = SocketClass.getString(outputResult, AGC + "=", "&200 OK");
-        mCameraSettiongs.SenseUp = SocketClass.getString(outputResult, SENSEUP + "=", "&200 OK");
-        mCameraSettiongs.Priority = SocketClass.getString(outputResult, PRIORITY + "=", "&200 OK");
+        mCameraSettings.AGC = SocketClass.getString(outputResult, AGC + "=", "&200 OK");
+        mCameraSettings.SenseUp = SocketClass.getString(outputResult, SENSEUP + "=", "&200 OK");
+        mCameraSettings.Priority = SocketClass.getString(outputResult, PRIORITY + "=", "&200 OK");
 
         // Hybrid IR/SPD : EasyDay and AvePeak
         // DayNight Camera : TrueDay,ColorAvePeak and BWAvePeak
@@ -95,14 +95,14 @@ namespace MaintenanceTool
         // fields null.
         outputResult = APIcall(args);
 
-        mCameraSettiongs.Shutter = SocketClass.getString(outputResult, SHUTTER + "=", "&200 OK");
-        mCameraSettiongs.TrueDay = SocketClass.getString(outputResult, TRUEDAY + "=", "&200 OK");
-        mCameraSettiongs.ColorAvePeak = SocketClass.getString(outputResult, TRUECOLOR + "=", "&200 OK");
-        mCameraSettiongs.BWAvePeak = SocketClass.getString(outputResult, TRUEBW + "=", "&200 OK");
-        mCameraSettiongs.EasyDay = SocketClass.getString(outputResult, EASYDAY + "=", "&200 OK");
-        mCameraSettiongs.AvePeak = SocketClass.getString(outputResult, EASYAV + "=", "&200 OK");
-        mCameraSettiongs.BackLight = SocketClass.getString(outputResult, BACKLIGHT + "=", "&200 OK");
-        mCameraSettiongs.CLVI = SocketClass.getString(outputResult, CLVI + "=", "&200 OK");
+        mCameraSettings.Shutter = SocketClass.getString(outputResult, SHUTTER + "=", "&200 OK");
+        mCameraSettings.TrueDay = SocketClass.getString(outputResult, TRUEDAY + "=", "&200 OK");
+        mCameraSettings.ColorAvePeak = SocketClass.getString(outputResult, TRUECOLOR + "=", "&200 OK");
+        mCameraSettings.BWAvePeak = SocketClass.getString(outputResult, TRUEBW + "=", "&200 OK");
+        mCameraSettings.EasyDay = SocketClass.getString(outputResult, EASYDAY + "=", "&200 OK");
+        mCameraSettings.AvePeak = SocketClass.getString(outputResult, EASYAV + "=", "&200 OK");
+        mCameraSettings.BackLight = SocketClass.getString(outputResult, BACKLIGHT + "=", "&200 OK");
+        mCameraSettings.CLVI = SocketClass.getString(outputResult, CLVI + "=", "&200 OK");
       }
       else
       {
@@ -112,29 +112,29 @@ namespace MaintenanceTool
         outputResult = APIcall(args);
 
         string strValue;
-        mCameraSettiongs.Iris = SocketClass.getString(outputResult, IRIS + "=", "&200 OK");
+        mCameraSettings.Iris = SocketClass.getString(outputResult, IRIS + "=", "&200 OK");
         strValue = SocketClass.getString(outputResult, COLORLEVEL+"=", "&200 OK");
         if (strValue != null)
         {
-          mCameraSettiongs.ColorLevel = int.Parse(strValue);
+          mCameraSettings.ColorLevel = int.Parse(strValue);
         }
-        mCameraSettiongs.BlackLevel = SocketClass.getString(outputResult, BLACKLEVEL + "=", "&200 OK");
-        mCameraSettiongs.Gamma = SocketClass.getString(outputResult, GAMMA + "=", "&200 OK");
-        mCameraSettiongs.ActiveGammaLevel = SocketClass.getString(outputResult, ACTIVELEVEL + "=", "&200 OK");
+        mCameraSettings.BlackLevel = SocketClass.getString(outputResult, BLACKLEVEL + "=", "&200 OK");
+        mCameraSettings.Gamma = SocketClass.getString(outputResult, GAMMA + "=", "&200 OK");
+        mCameraSettings.ActiveGammaLevel = SocketClass.getString(outputResult, ACTIVELEVEL + "=", "&200 OK");
         strValue = SocketClass.getString(outputResult, ENHANCE + "=", "&200 OK");
         if (strValue != null)
         {
-          mCameraSettiongs.Enhance = int.Parse(strValue);
+          mCameraSettings.Enhance = int.Parse(strValue);
         }
-        mCameraSettiongs.DNR = SocketClass.getString(outputResult, DNR + "=", "&200 OK");
-        mCameraSettiongs.WBC = SocketClass.getString(outputResult, WBC + "=", "&200 OK");
+        mCameraSettings.DNR = SocketClass.getString(outputResult, DNR + "=", "&200 OK");
+        mCameraSettings.WBC = SocketClass.getString(outputResult, WBC + "=", "&200 OK");
 
         // Returned value of RGain ("RGAIN=s0" - s0 etc.)
         //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN=" (LXD18A5)
         strValue = SocketClass.getString(outputResult, RGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
-          mCameraSettiongs.RGain = int.Parse(strValue);
+          mCameraSettings.RGain = int.Parse(strValue);
         }
 
         // Returned value of BGain ("BGAIN=s0" - s0 etc.)
@@ -142,7 +142,7 @@ namespace MaintenanceTool
         strValue = SocketClass.getString(outputResult, BGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
-          mCameraSettiongs.BGain = int.Parse(strValue);
+          mCameraSettings.BGain = int.Parse(strValue);
         }
 
        
@@ -152,42 +152,42 @@ namespace MaintenanceTool
             + "&" + TRUEDAY + "&" + TRUEAF + "&" + TRUELIGHT + "&" + BACKLIGHT;
         outputResult = APIcall(args);
 
-        mCameraSettiongs.AGC = SocketClass.getString(outputResult, AGC + "=", "&200 OK");
-        mCameraSettiongs.SenseUp = SocketClass.getString(outputResult, SENSEUP + "=", "&200 OK");
-        mCameraSettiongs.Priority = SocketClass.getString(outputResult, PRIORITY + "=", "&200 OK");
-        mCameraSettiongs.Shutter = SocketClass.getString(outputResult, SHUTTER + "=", "&200 OK");
-        mCameraSettiongs.TrueDay = SocketClass.getString(outputResult, TRUEDAY + "=", "&200 OK");
-        mCameraSettiongs.IRPresetAF = SocketClass.getString(outputResult, TRUEAF + "=", "&200 OK");
-        mCameraSettiongs.Light = SocketClass.getString(outputResult, TRUELIGHT + "=", "&200 OK");
-        mCameraSettiongs.BackLight = SocketClass.getString(outputResult, BACKLIGHT + "=", "&200 OK");
+        mCameraSettings.AGC = SocketClass.getString(outputResult, AGC + "=", "&200 OK");
+        mCameraSettings.SenseUp = SocketClass.getString(outputResult, SENSEUP + "=", "&200 OK");
+        mCameraSettings.Priority = SocketClass.getString(outputResult, PRIORITY + "=", "&200 OK");
+        mCameraSettings.Shutter = SocketClass.getString(outputResult, SHUTTER + "=", "&200 OK");
+        mCameraSettings.TrueDay = SocketClass.getString(outputResult, TRUEDAY + "=", "&200 OK");
+        mCameraSettings.IRPresetAF = SocketClass.getString(outputResult, TRUEAF + "=", "&200 OK");
+        mCameraSettings.Light = SocketClass.getString(outputResult, TRUELIGHT + "=", "&200 OK");
+        mCameraSettings.BackLight = SocketClass.getString(outputResult, BACKLIGHT + "=", "&200 OK");
       }
 
       // The log lists every field for both families, so keys that were not read show 0, null or a
       // value left from earlier.
-      Console.WriteLine(BRIGHTENESS + " = " + mCameraSettiongs.Brightness);
-      Console.WriteLine(IRIS + " = " + mCameraSettiongs.Iris);
-      Console.WriteLine(COLORLEVEL + " = " + mCameraSettiongs.ColorLevel);
-      Console.WriteLine(BLACKLEVEL + " = " + mCameraSettiongs.BlackLevel);
-      Console.WriteLine(GAMMA + " = " + mCameraSettiongs.Gamma);
-      Console.WriteLine(ACTIVELEVEL + " = " + mCameraSettiongs.ActiveGammaLevel);
-      Console.WriteLine(ENHANCE + " = " + mCameraSettiongs.Enhance);
-      Console.WriteLine(DNR + " = " + mCameraSettiongs.DNR);
-      Console.WriteLine(WBC + " = " + mCameraSettiongs.WBC);
-      Console.WriteLine(RGAIN + " = " + mCameraSettiongs.RGain);
-      Console.WriteLine(BGAIN + " = " + mCameraSettiongs.BGain);
-      Console.WriteLine(AGC + " = " + mCameraSettiongs.AGC);
-      Console.WriteLine(SENSEUP + " = " + mCameraSettiongs.SenseUp);
-      Console.WriteLine(PRIORITY + " = " + mCameraSettiongs.Priority);
-      Console.WriteLine(SHUTTER + " = " + mCameraSettiongs.Shutter);
-      Console.WriteLine(TRUEDAY + " = " + mCameraSettiongs.TrueDay);
-      Console.WriteLine(TRUECOLOR + " = " + mCameraSettiongs.ColorAvePeak);
-      Console.WriteLine(TRUEBW + " = " + mCameraSettiongs.BWAvePeak);
-      Console.WriteLine(TRUEAF + " = " + mCameraSettiongs.IRPresetAF);
-      Console.WriteLine(TRUELIGHT + " = " + mCameraSettiongs.Light);
-      Console.WriteLine(EASYDAY + " = " + mCameraSettiongs.EasyDay);
-      Console.WriteLine(EASYAV + " = " + mCameraSettiongs.AvePeak);
-      Console.WriteLine(BACKLIGHT + " = " + mCameraSettiongs.BackLight);
-      Console.WriteLine(CLVI + " = " + mCameraSettiongs.CLVI);
+      Console.WriteLine(BRIGHTNESS + " = " + mCameraSettings.Brightness);
+      Console.WriteLine(IRIS + " = " + mCameraSettings.Iris);
+      Console.WriteLine(COLORLEVEL + " = " + mCameraSettings.ColorLevel);
+      Console.WriteLine(BLACKLEVEL + " = " + mCameraSettings.BlackLevel);
+      Console.WriteLine(GAMMA + " = " + mCameraSettings.Gamma);
+      Console.WriteLine(ACTIVELEVEL + " = " + mCameraSettings.ActiveGammaLevel);
+      Console.WriteLine(ENHANCE + " = " + mCameraSettings.Enhance);
+      Console.WriteLine(DNR + " = " + mCameraSettings.DNR);
+      Console.WriteLine(WBC + " = " + mCameraSettings.WBC);
+      Console.WriteLine(RGAIN + " = " + mCameraSettings.RGain);
+      Console.WriteLine(BGAIN + " = " + mCameraSettings.BGain);
+      Console.WriteLine(AGC + " = " + mCameraSettings.AGC);
+      Console.WriteLine(SENSEUP + " = " + mCameraSettings.SenseUp);
+      Console.WriteLine(PRIORITY + " = " + mCameraSettings.Priority);
+      Console.WriteLine(SHUTTER + " = " + mCameraSettings.Shutter);
+      Console.WriteLine(TRUEDAY + " = " + mCameraSettings.TrueDay);
+      Console.WriteLine(TRUECOLOR + " = " + mCameraSettings.ColorAvePeak);
+      Console.WriteLine(TRUEBW + " = " + mCameraSettings.BWAvePeak);
+      Console.WriteLine(TRUEAF + " = " + mCameraSettings.IRPresetAF);
+      Console.WriteLine(TRUELIGHT + " = " + mCameraSettings.Light);
+      Console.WriteLine(EASYDAY + " = " + mCameraSettings.EasyDay);
+      Console.WriteLine(EASYAV + " = " + mCameraSettings.AvePeak);
+      Console.WriteLine(BACKLIGHT + " = " + mCameraSettings.BackLight);
+      Console.WriteLine(CLVI + " = " + mCameraSettings.CLVI);
       }
       finally
       {
@@ -207,7 +207,7 @@ namespace MaintenanceTool
       if (!mIsSV14)
       {
         // Get image settings
-        args = PARAM + BRIGHTENESS
+        args = PARAM + BRIGHTNESS
             + "&" + COLORLEVEL + "&" + BLACKLEVEL + "&" + GAMMA + "&" + ENHANCE
             + "&" + DNR + "&" + WBC + "&" + RGAIN + "&" + BGAIN + "&" + AGC
             + "&" + SENSEUP + "&" + PRIORITY;
@@ -244,7 +244,7 @@ namespace MaintenanceTool
 
 
         string strValue;
-        strValue = SocketClass.getString(outputResult, BRIGHTENESS + "=", "&200 OK");
+        strValue = SocketClass.getString(outputResult, BRIGHTNESS + "=", "&200 OK");
         if (strValue != null)
         {
           camerasettings.Brightness = int.Parse(strValue);
@@ -385,7 +385,7 @@ namespace MaintenanceTool
 
       }
 
-      Console.WriteLine(BRIGHTENESS + " = " + camerasettings.Brightness);
+      Console.WriteLine(BRIGHTNESS + " = " + camerasettings.Brightness);
       Console.WriteLine(IRIS + " = " + camerasettings.Iris);
       Console.WriteLine(COLORLEVEL + " = " + camerasettings.ColorLevel);
       Console.WriteLine(BLACKLEVEL + " = " + camerasettings.BlackLevel);
@@ -531,7 +531,7 @@ namespace MaintenanceTool
       string arg_tli = "";
 
 
-      arg_bri = BRIGHTENESS + "=" + settings.Brightness.ToString(); ;
+      arg_bri = BRIGHTNESS + "=" + settings.Brightness.ToString(); ;
       arg_col = COLORLEVEL + "=" + settings.ColorLevel.ToString();
       // A null string field becomes an empty value after the "=" when concatenated, so the key is
       // still sent.

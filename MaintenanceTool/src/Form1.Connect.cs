@@ -104,7 +104,7 @@ namespace MaintenanceTool
             // A port box that is empty or not a number ends the same way, before any connection
             // field is updated.
             int port;
-            if (ret == false || !int.TryParse(textBox_HTPPort.Text, out port))
+            if (ret == false || !int.TryParse(textBox_HTTPPort.Text, out port))
             {
                 axSV12viewer.IP = "0.0.0.0";
                 axSV12viewer.HttpPort = 0;
@@ -249,10 +249,10 @@ namespace MaintenanceTool
             GetCameraSettings();
 
             // 画面にカメラの設定を取得した値にする
-            SetCameraValue(mCameraSettiongs);
+            SetCameraValue(mCameraSettings);
 
             //接続時に設定したカメラの設定を保存
-            mTmpCameraSettings = mCameraSettiongs;
+            mTmpCameraSettings = mCameraSettings;
             Console.WriteLine("Connect button finish");
             Console.WriteLine("================================");
         }
@@ -653,11 +653,11 @@ namespace MaintenanceTool
          * @param bitrate 設定する値
          * @return true:設定OK　false:NG
          */
-        private bool SendEncTypeValue(string IPaddr, int HTTPPort, string password, string bitrate)
+        private bool SendEncTypeValue(string IPaddr, int HTTPPort, string password, string enctype)
         {
             // A null reply counts as failure. Either "200 OK" or "202 Accepted" anywhere in the
             // reply counts as success.
-            string buf = APIcall(IPaddr, HTTPPort, password, PARAM + ENCTYPE + "=" + bitrate);
+            string buf = APIcall(IPaddr, HTTPPort, password, PARAM + ENCTYPE + "=" + enctype);
 
             if (buf == null)
             {

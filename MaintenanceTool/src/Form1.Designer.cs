@@ -35,7 +35,7 @@ namespace MaintenanceTool
             this.label20 = new System.Windows.Forms.Label();
             this.textBox_IPaddress = new System.Windows.Forms.TextBox();
             this.label14 = new System.Windows.Forms.Label();
-            this.textBox_HTPPort = new System.Windows.Forms.TextBox();
+            this.textBox_HTTPPort = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.textBox_password = new System.Windows.Forms.TextBox();
             this.checkBox_Hide = new System.Windows.Forms.CheckBox();
@@ -499,7 +499,7 @@ namespace MaintenanceTool
             this.panel_CameraSettings.Controls.Add(this.label20);
             this.panel_CameraSettings.Controls.Add(this.textBox_IPaddress);
             this.panel_CameraSettings.Controls.Add(this.label14);
-            this.panel_CameraSettings.Controls.Add(this.textBox_HTPPort);
+            this.panel_CameraSettings.Controls.Add(this.textBox_HTTPPort);
             this.panel_CameraSettings.Controls.Add(this.label1);
             this.panel_CameraSettings.Controls.Add(this.textBox_password);
             this.panel_CameraSettings.Controls.Add(this.checkBox_Hide);
@@ -538,15 +538,15 @@ namespace MaintenanceTool
             this.label14.TabIndex = 2;
             this.label14.Text = "HTTP Port";
             // 
-            // textBox_HTPPort
+            // textBox_HTTPPort
             // 
-            this.textBox_HTPPort.Location = new System.Drawing.Point(252, 5);
-            this.textBox_HTPPort.MaxLength = 5;
-            this.textBox_HTPPort.Name = "textBox_HTPPort";
-            this.textBox_HTPPort.Size = new System.Drawing.Size(50, 20);
-            this.textBox_HTPPort.TabIndex = 3;
-            this.textBox_HTPPort.Text = "80";
-            this.textBox_HTPPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_HTPPort_KeyPress);
+            this.textBox_HTTPPort.Location = new System.Drawing.Point(252, 5);
+            this.textBox_HTTPPort.MaxLength = 5;
+            this.textBox_HTTPPort.Name = "textBox_HTTPPort";
+            this.textBox_HTTPPort.Size = new System.Drawing.Size(50, 20);
+            this.textBox_HTTPPort.TabIndex = 3;
+            this.textBox_HTTPPort.Text = "80";
+            this.textBox_HTTPPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_HTTPPort_KeyPress);
             // 
             // label1
             // 

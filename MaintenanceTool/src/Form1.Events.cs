@@ -246,7 +246,7 @@ namespace MaintenanceTool
         private void trackBar_EnhanceLevel_MouseUp(object sender, MouseEventArgs e)
         {
             Console.WriteLine("- Enhance Level bar mouse up -");
-            SendEnhanceLevelValu(GetEnhanceLevelValu());
+            SendEnhanceLevelValue(GetEnhanceLevelValue());
         }
 
         private void trackBar_EnhanceLevel_KeyUp(object sender, KeyEventArgs e)
@@ -254,7 +254,7 @@ namespace MaintenanceTool
             if (IsTrackBarKey(e.KeyCode))
             {
                 Console.WriteLine("KeyCode : " + e.KeyCode);
-                SendEnhanceLevelValu(GetEnhanceLevelValu());
+                SendEnhanceLevelValue(GetEnhanceLevelValue());
             }
         }
 
@@ -267,7 +267,7 @@ namespace MaintenanceTool
         private void numericUpDown_EnhanceLevel_MouseUp(object sender, MouseEventArgs e)
         {
             Console.WriteLine("- Enhance Level value mouse up -");
-            SendEnhanceLevelValu(GetEnhanceLevelValu());
+            SendEnhanceLevelValue(GetEnhanceLevelValue());
         }
 
         private void comboBox_3DDNR_SelectedIndexChanged(object sender, EventArgs e)
@@ -597,26 +597,26 @@ namespace MaintenanceTool
             }
 
             // Update working set
-            mCameraSettiongs.Brightness = GetBrightnessValue();
-            mCameraSettiongs.ColorLevel = GetColorLevelValue();
-            mCameraSettiongs.BlackLevel = GetBlackLevelValue();
-            mCameraSettiongs.Gamma = GetGammaValue();
-            mCameraSettiongs.Enhance = GetEnhanceLevelValu();
-            mCameraSettiongs.DNR = Get3DDNRValue();
-            mCameraSettiongs.WBC = GetWhiteBalanceValue();
-            mCameraSettiongs.RGain = GetRGainValue();
-            mCameraSettiongs.BGain = GetBGainValue();
-            mCameraSettiongs.AGC = GetAGCValue();
-            mCameraSettiongs.SenseUp = GetSenseUpValue();
-            mCameraSettiongs.Priority = GetPriorityValue();
-            mCameraSettiongs.Shutter = GetShutterSpeedValue();
-            mCameraSettiongs.TrueDay = GetDayNightValue();
-            mCameraSettiongs.ColorAvePeak = GetColorAveragePeakValue();
-            mCameraSettiongs.BWAvePeak = GetBlackWhiteAveragePeakValue();
-            mCameraSettiongs.EasyDay = GetEasyDayNightValue();
-            mCameraSettiongs.AvePeak = GetAveragePeakValue();
-            mCameraSettiongs.BackLight = GetBackLightCompensationValue();
-            mCameraSettiongs.CLVI = GetCLVIValue();
+            mCameraSettings.Brightness = GetBrightnessValue();
+            mCameraSettings.ColorLevel = GetColorLevelValue();
+            mCameraSettings.BlackLevel = GetBlackLevelValue();
+            mCameraSettings.Gamma = GetGammaValue();
+            mCameraSettings.Enhance = GetEnhanceLevelValue();
+            mCameraSettings.DNR = Get3DDNRValue();
+            mCameraSettings.WBC = GetWhiteBalanceValue();
+            mCameraSettings.RGain = GetRGainValue();
+            mCameraSettings.BGain = GetBGainValue();
+            mCameraSettings.AGC = GetAGCValue();
+            mCameraSettings.SenseUp = GetSenseUpValue();
+            mCameraSettings.Priority = GetPriorityValue();
+            mCameraSettings.Shutter = GetShutterSpeedValue();
+            mCameraSettings.TrueDay = GetDayNightValue();
+            mCameraSettings.ColorAvePeak = GetColorAveragePeakValue();
+            mCameraSettings.BWAvePeak = GetBlackWhiteAveragePeakValue();
+            mCameraSettings.EasyDay = GetEasyDayNightValue();
+            mCameraSettings.AvePeak = GetAveragePeakValue();
+            mCameraSettings.BackLight = GetBackLightCompensationValue();
+            mCameraSettings.CLVI = GetCLVIValue();
         }
 
         /// <summary>
@@ -626,8 +626,8 @@ namespace MaintenanceTool
         private void button_User_Reset_Click(object sender, EventArgs e)
         {
             Console.WriteLine("- reset button click -");
-            SendCameraSettings(mCameraSettiongs);
-            SetCameraValue(mCameraSettiongs);
+            SendCameraSettings(mCameraSettings);
+            SetCameraValue(mCameraSettings);
         }
 
         private void button_changesize_Click(object sender, EventArgs e)
@@ -664,7 +664,7 @@ namespace MaintenanceTool
         /// This handler allows only digits and Backspace in the port box. Text pasted into the box
         /// is not filtered.
         /// </summary>
-        private void textBox_HTPPort_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBox_HTTPPort_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar < '0' || '9' < e.KeyChar)
             {
@@ -703,7 +703,7 @@ namespace MaintenanceTool
                 else
                 {
                     GetCameraSettings();
-                    SetCameraValue(mCameraSettiongs);
+                    SetCameraValue(mCameraSettings);
                     dataGridView_list.Columns["col_Copy"].Visible = true;
                     dataGridView_list.Columns["col_CopyStatus"].Visible = true;
                     dataGridView_list.Columns["col_FocusAdjust"].Visible = false;
@@ -748,16 +748,16 @@ namespace MaintenanceTool
         /// </summary>
         private void button_Search_Click(object sender, EventArgs e)
         {
-            bool button = false;
+            bool isSearch = false;
             FormSearchSetting form = new FormSearchSetting();
             form.SearchFilterInfo.IPaddr = mIpFilter;
             form.ShowDialog(this);
-            button=form.mIsSearch;
+            isSearch=form.mIsSearch;
             mIsFilter=form.SearchFilterInfo.isFilter;
             mIpFilter=form.SearchFilterInfo.IPaddr;
             form.Dispose();
 
-            if (button != true)
+            if (isSearch != true)
             {
                 return;
             }

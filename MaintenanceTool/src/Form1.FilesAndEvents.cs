@@ -405,7 +405,7 @@ namespace MaintenanceTool
             {
                 lines.Add("Active Gamma Level," + GetActiveGammaLevelValue());
             }
-            lines.Add("Enhance Level," + GetEnhanceLevelValu());
+            lines.Add("Enhance Level," + GetEnhanceLevelValue());
             lines.Add("3D DNR," + Get3DDNRValue());
             lines.Add("White Balance," + GetWhiteBalanceValue());
             lines.Add("AWC R-Gain," + GetRGainValue());
@@ -416,7 +416,7 @@ namespace MaintenanceTool
             lines.Add("Shutter Speed," + GetShutterSpeedValue());
             if (mIsSV14)
             {
-                lines.Add("Day/Night," + GetDayNightValue2());
+                lines.Add("Day/Night," + GetDayNightValueSV14());
                 lines.Add("IR Preset AF," + GetIRPresetAFValue());
                 lines.Add("Light," + GetLightValue());
             }
@@ -542,7 +542,7 @@ namespace MaintenanceTool
                         mIpFilter = value;
                         break;
                     case "HTTPPort":
-                        textBox_HTPPort.Text = value;
+                        textBox_HTTPPort.Text = value;
                         break;
                     case "Multicast":
                         checkBox_Multicast.Checked = (value == "True");
@@ -553,7 +553,7 @@ namespace MaintenanceTool
 
         private void IniSave()
         {
-            string[] lines = { "IsFilter=" + mIsFilter, "IpFilter=" + mIpFilter, "HTTPPort=" + textBox_HTPPort.Text, "Multicast=" + checkBox_Multicast.Checked };
+            string[] lines = { "IsFilter=" + mIsFilter, "IpFilter=" + mIpFilter, "HTTPPort=" + textBox_HTTPPort.Text, "Multicast=" + checkBox_Multicast.Checked };
             try
             {
                 File.WriteAllLines(IniPath(), lines);
@@ -602,8 +602,8 @@ namespace MaintenanceTool
                     this.FormBorderStyle = FormBorderStyle.Sizable;
                     // On restore, the preview size depends on the camera's current frame size,
                     // which is fetched fresh on each toggle.
-                    string Xml_Framesize = APIcall(PARAM + FRAMESIZE);
-                    string framesize = SocketClass.getString(Xml_Framesize, FRAMESIZE + "=", "&200 OK");
+                    string buf = APIcall(PARAM + FRAMESIZE);
+                    string framesize = SocketClass.getString(buf, FRAMESIZE + "=", "&200 OK");
                     // These three sizes share a 16:9 shape and get a 640x360 view placed 60 pixels
                     // below richTextBox1's top. Any other answer, including a null framesize, gets
                     // 640x480 at richTextBox1's position. Example: "1280x720" gives 640x360, and
@@ -716,14 +716,14 @@ namespace MaintenanceTool
             SetWhiteBalanceValue("manual");
             // One query asks for both gains, and each is then taken from the same reply using its
             // own marker, RGAIN or BGAIN followed by "=s".
-            string Xml_Param = APIcall(PARAM + RGAIN + "&" + BGAIN);
-            string val = SocketClass.getString(Xml_Param, RGAIN + "=s", "&200 OK");
+            string buf = APIcall(PARAM + RGAIN + "&" + BGAIN);
+            string val = SocketClass.getString(buf, RGAIN + "=s", "&200 OK");
             // A null result skips updating that gain and leaves its control as it was.
             if (val != null)
             {
                 SetRGainValue(int.Parse(val));
             }
-            val = SocketClass.getString(Xml_Param, BGAIN + "=s", "&200 OK");
+            val = SocketClass.getString(buf, BGAIN + "=s", "&200 OK");
             if (val != null)
             {
                 SetBGainValue(int.Parse(val));
@@ -912,7 +912,7 @@ namespace MaintenanceTool
         private void comboBox_TrueDayNight_SV14_SelectedIndexChanged(object sender, EventArgs e)
         {
             Console.WriteLine("- Day/Night value change -");
-            SendDayNightValue2(GetDayNightValue2());
+            SendDayNightValueSV14(GetDayNightValueSV14());
         }
 
         /// <summary>
@@ -1219,9 +1219,9 @@ namespace MaintenanceTool
             {
                 return;
             }
-            Thread mSettingCopyThread = new Thread(SettingCopyThread);
-            mSettingCopyThread.IsBackground = true;
-            mSettingCopyThread.Start();
+            Thread settingCopyThread = new Thread(SettingCopyThread);
+            settingCopyThread.IsBackground = true;
+            settingCopyThread.Start();
         }
 
         /// <summary>

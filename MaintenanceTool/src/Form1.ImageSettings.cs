@@ -21,7 +21,7 @@ namespace MaintenanceTool
             string BlackLevelParam = "";
             string GammaParam = "";
             string EnhanceLevelParam = "";
-            string DngParam = "";
+            string DnrParam = "";
             string WBLParam = "";
             string GainRParam = "";
             string GainBParam = "";
@@ -38,17 +38,17 @@ namespace MaintenanceTool
             string CLVIParam = "";
             string IrisParam = "";
             string ActiveGammaLevelParam = "";
-            string IrisPIrisAFLevelParam = "";
-            string IrisPIrisLightParam = "";
+            string IRPresetAFParam = "";
+            string LightParam = "";
 
             // 共通
-            BrightnessParam = BRIGHTENESS + "=" + settings.Brightness.ToString();
+            BrightnessParam = BRIGHTNESS + "=" + settings.Brightness.ToString();
             ColorLevelParam = COLORLEVEL + "=" + settings.ColorLevel.ToString();
             BlackLevelParam = BLACKLEVEL + "=" + settings.BlackLevel;
             GammaParam = GAMMA + "=" + settings.Gamma;
             EnhanceLevelParam = ENHANCE + "=" + settings.Enhance.ToString();
                 
-            DngParam = DNR + "=" + settings.DNR;
+            DnrParam = DNR + "=" + settings.DNR;
 
             WBLParam = WBC + "=" + settings.WBC;
             // The red and blue gains go out with an "s" before the number, so a gain of 12 is sent
@@ -109,8 +109,8 @@ namespace MaintenanceTool
 
             IrisParam = IRIS + "=" + settings.Iris;
             ActiveGammaLevelParam = ACTIVELEVEL + "=" + settings.ActiveGammaLevel;
-            IrisPIrisAFLevelParam = TRUEAF + "=" + settings.IRPresetAF;
-            IrisPIrisLightParam = TRUELIGHT + "=" + settings.Light;
+            IRPresetAFParam = TRUEAF + "=" + settings.IRPresetAF;
+            LightParam = TRUELIGHT + "=" + settings.Light;
 
             // The two branches differ in their first parameter, brightness versus iris. The SV14
             // branch adds the active gamma level and the iris AF and light values. It also has no
@@ -142,7 +142,7 @@ namespace MaintenanceTool
                                                     +BlackLevelParam   + "&"
                                                     +GammaParam   + "&"
                                                     +EnhanceLevelParam  + "&"
-                                                    +DngParam   + "&"
+                                                    +DnrParam   + "&"
                                                     +WBLParam   + "&"
                                                     +GainRParam   + "&"
                                                     +GainBParam;
@@ -159,8 +159,8 @@ namespace MaintenanceTool
                         i = g.Index;
                     }
                 }
-                string xx = dataGridView_list["col_ModelName", i].Value.ToString();
-                if (xx.IndexOf("137") != -1 || xx.IndexOf("237") != -1)          // 137/237は他と登録すべき回路が異なる
+                string modelName = dataGridView_list["col_ModelName", i].Value.ToString();
+                if (modelName.IndexOf("137") != -1 || modelName.IndexOf("237") != -1)          // 137/237は他と登録すべき回路が異なる
                 {
                     CmdToRecord = PARAM + AGCParam + "&"
                                         + SenseUpParam + "&"
@@ -194,7 +194,7 @@ namespace MaintenanceTool
 
                 // Each acknowledgement is looked up as a substring of the whole reply. The order
                 // of these checks does not need to follow the order of the request.
-                if (ResponseString.IndexOf(BRIGHTENESS + "&202 Accepted") == -1) return false;
+                if (ResponseString.IndexOf(BRIGHTNESS + "&202 Accepted") == -1) return false;
                 if (ResponseString.IndexOf(COLORLEVEL + "&202 Accepted") == -1) return false;
                 if (ResponseString.IndexOf(BLACKLEVEL + "&202 Accepted") == -1) return false;
                 if (ResponseString.IndexOf(GAMMA + "&202 Accepted") == -1) return false;
@@ -211,7 +211,7 @@ namespace MaintenanceTool
                 if (Response2String.IndexOf(SHUTTER + "&202 Accepted") == -1) return false;
                 // This check must use the same model test as the command it verifies, so that the
                 // parameter names checked match the ones that were sent.
-                if (xx.IndexOf("137") != -1 || xx.IndexOf("237") != -1)         // 137/237は他と登録すべき回路が異なる
+                if (modelName.IndexOf("137") != -1 || modelName.IndexOf("237") != -1)         // 137/237は他と登録すべき回路が異なる
                 {
                     if (Response2String.IndexOf(EASYDAY + "&202 Accepted") == -1) return false;
                     if (Response2String.IndexOf(EASYAV + "&202 Accepted") == -1) return false;
@@ -255,7 +255,7 @@ namespace MaintenanceTool
                                                     +GammaParam   + "&"             // ガンマ
                                                     +ActiveGammaLevelParam   + "&"  // アクティブガンマレベル
                                                     +EnhanceLevelParam  + "&"       // エンハンスレベル
-                                                    +DngParam   + "&"
+                                                    +DnrParam   + "&"
                                                     +WBLParam   + "&"               // ホワイトバランス
                                                     +GainRParam   + "&"
                                                     +GainBParam;
@@ -268,8 +268,8 @@ namespace MaintenanceTool
                                     + PriorityParam + "&"
                                     + ShutterParam + "&"
                                     + TrueDayParam + "&"
-                                    + IrisPIrisAFLevelParam + "&"
-                                    + IrisPIrisLightParam + "&"
+                                    + IRPresetAFParam + "&"
+                                    + LightParam + "&"
                                     + BacklightParam ;
                                
                 CommandString      = RegisterCommandString;
@@ -346,7 +346,7 @@ namespace MaintenanceTool
         /// </summary>
         private void SendBrightnessValue(int brightness)
         {
-            APIcall(PARAM + BRIGHTENESS + "=" + brightness.ToString());
+            APIcall(PARAM + BRIGHTNESS + "=" + brightness.ToString());
         }
 
         /// <summary>
@@ -761,7 +761,7 @@ namespace MaintenanceTool
         /// runs from -5 to 5 in steps of 10. A value above 100 matches no branch and leaves the
         /// slider unchanged.
         /// </summary>
-        private void SetEnhanceLevelValu(int enhancelevel)
+        private void SetEnhanceLevelValue(int enhancelevel)
         {
             mApiNotSend = true;
 
@@ -900,10 +900,10 @@ namespace MaintenanceTool
         }
 
         /// <summary>
-        /// Returns each bucket's upper edge, matching the limits used in SetEnhanceLevelValu, so 62
+        /// Returns each bucket's upper edge, matching the limits used in SetEnhanceLevelValue, so 62
         /// reads back as 65. A slider value with no case returns 0.
         /// </summary>
-        private int GetEnhanceLevelValu()
+        private int GetEnhanceLevelValue()
         {
             int nEnhanceLevel=0;
 
@@ -998,7 +998,7 @@ namespace MaintenanceTool
             return nEnhanceLevel;
         }
 
-        private void SendEnhanceLevelValu(int enhancelevel)
+        private void SendEnhanceLevelValue(int enhancelevel)
         {
             APIcall(PARAM + ENHANCE + "=" + enhancelevel.ToString());
         }

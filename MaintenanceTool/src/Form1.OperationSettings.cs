@@ -987,7 +987,7 @@ namespace MaintenanceTool
             SetBlackLevelValue(settings.BlackLevel);             // [ブラックレベル] 更新
             SetGammaValue(settings.Gamma);                       // [ガンマ] 更新
             SetActiveGammaLevelValue(settings.ActiveGammaLevel); // [アクティブガンマ] 更新
-            SetEnhanceLevelValu(settings.Enhance);               // [エンファス] 更新
+            SetEnhanceLevelValue(settings.Enhance);               // [エンファス] 更新
             Set3DDNRValue(settings.DNR);
             // The frame rate is asked from the camera directly, since it is not part of
             // CameraSettings. The value is cut from the reply between "FRAMERATE=" and "&200 OK".
@@ -1043,8 +1043,8 @@ namespace MaintenanceTool
             SetDayNightValue(settings.TrueDay, settings.ColorAvePeak, settings.BWAvePeak);  // [しきい値] 更新
 
             // Both day/night setters are called. SetDayNightValue acts only for non-SV-14 and
-            // SetDayNightValue2 only for SV-14, so exactly one of them fills controls.
-            SetDayNightValue2(settings.TrueDay, settings.IRPresetAF, settings.Light); // SV-14 対応
+            // SetDayNightValueSV14 only for SV-14, so exactly one of them fills controls.
+            SetDayNightValueSV14(settings.TrueDay, settings.IRPresetAF, settings.Light); // SV-14 対応
 
             // --------------
             //  Easy Day&Night
@@ -1114,7 +1114,7 @@ namespace MaintenanceTool
         }
 
         // ColorLevel
-        private void SetColorLevelValue2(int colorlevel)
+        private void SetColorLevelValueSV14(int colorlevel)
         {
             mApiNotSend = true;
 
@@ -1178,11 +1178,11 @@ namespace MaintenanceTool
         }
 
         /// <summary>
-        /// This is the reverse of SetColorLevelValue2: level = (slider + 5) * 10. For example
+        /// This is the reverse of SetColorLevelValueSV14: level = (slider + 5) * 10. For example
         /// slider -2 gives 30. A camera value of 45 therefore comes back as 50. Any slider value
         /// not listed gives 0.
         /// </summary>
-        private int GetColorLevelValue2()
+        private int GetColorLevelValueSV14()
         {
             int colorlevel = 0;
 
@@ -1229,7 +1229,7 @@ namespace MaintenanceTool
             return colorlevel;
         }
 
-        private void SendColorLevelValue2(int colorlevel)
+        private void SendColorLevelValueSV14(int colorlevel)
         {
             APIcall(PARAM + COLORLEVEL + "=" + colorlevel.ToString());
         }
@@ -1238,7 +1238,7 @@ namespace MaintenanceTool
         /// Only "0" and "100" are mapped. Other black-level values leave the combo box unchanged.
         /// With no selection, "0" is sent.
         /// </summary>
-        private void SetBlackLevelValue2(string blacklevel)
+        private void SetBlackLevelValueSV14(string blacklevel)
         {
             mApiNotSend = true;
 
@@ -1255,7 +1255,7 @@ namespace MaintenanceTool
             mApiNotSend = false;
         }
 
-        private string GetBlackLevelValue2()
+        private string GetBlackLevelValueSV14()
         {
             string blacklevel;
             switch (comboBox_BlackLevel.SelectedIndex)
@@ -1273,20 +1273,20 @@ namespace MaintenanceTool
             return blacklevel;
         }
 
-        private void SendBlackLevelValue2(string blacklevel)
+        private void SendBlackLevelValueSV14(string blacklevel)
         {
             APIcall(PARAM + BLACKLEVEL + "=" + blacklevel);
         }
 
         // Gamma
-        private void SetGammaValue2(string gamma)
+        private void SetGammaValueSV14(string gamma)
         {
             mApiNotSend = true;
 
             mApiNotSend = false;
         }
 
-        private string GetGammaValue2()
+        private string GetGammaValueSV14()
         {
 
             string gamma;
@@ -1311,7 +1311,7 @@ namespace MaintenanceTool
             return gamma;
         }
 
-        private void SendGammaValue2(string gamma)
+        private void SendGammaValueSV14(string gamma)
         {
             APIcall(PARAM + GAMMA + "=" + gamma);
         }
@@ -1364,7 +1364,7 @@ namespace MaintenanceTool
         }
 
         // EnhanceLevel
-        private void SetEnhanceLevelValu2(int enhancelevel)
+        private void SetEnhanceLevelValueSV14(int enhancelevel)
         {
             mApiNotSend = true;
 
@@ -1431,7 +1431,7 @@ namespace MaintenanceTool
         /// This gives (slider + 5) * 10. For example slider 3 gives 80. A slider value outside
         /// -5..5 keeps the initial 0.
         /// </summary>
-        private int GetEnhanceLevelValu2()
+        private int GetEnhanceLevelValueSV14()
         {
             int enhancelevel = 0;
 
@@ -1474,7 +1474,7 @@ namespace MaintenanceTool
             return enhancelevel;
         }
 
-        private void SendEnhanceLevelValu2(int enhancelevel)
+        private void SendEnhanceLevelValueSV14(int enhancelevel)
         {
             APIcall(PARAM + ENHANCE + "=" + enhancelevel.ToString());
         }
@@ -1483,7 +1483,7 @@ namespace MaintenanceTool
         /// The white balance order is autoW, autoN, autoFull, manual. Reading back with no
         /// selection sends "manual".
         /// </summary>
-        private void SetWhiteBalanceValue2(string whitebalance)
+        private void SetWhiteBalanceValueSV14(string whitebalance)
         {
             mApiNotSend = true;
 
@@ -1506,7 +1506,7 @@ namespace MaintenanceTool
             mApiNotSend = false;
         }
 
-        private string GetWhiteBalanceValue2()
+        private string GetWhiteBalanceValueSV14()
         {
             string whitebalance;
             switch (comboBox_WhiteBalance.SelectedIndex)
@@ -1530,7 +1530,7 @@ namespace MaintenanceTool
             return whitebalance;
         }
 
-        private void SendWhiteBalanceValue2(string whitebalance)
+        private void SendWhiteBalanceValueSV14(string whitebalance)
         {
             APIcall(PARAM + WBC + "=" + whitebalance);
         }
@@ -1540,7 +1540,7 @@ namespace MaintenanceTool
         /// order and also sets IR preset AF and the light type. For non-SV-14 cameras it changes no
         /// controls.
         /// </summary>
-        private void SetDayNightValue2(string daynight, string irpresetaf, string light)
+        private void SetDayNightValueSV14(string daynight, string irpresetaf, string light)
         {
             mApiNotSend = true;
 
@@ -1588,10 +1588,10 @@ namespace MaintenanceTool
         }
 
         /// <summary>
-        /// This is the reverse of the SV-14 day/night switch in SetDayNightValue2. With no
+        /// This is the reverse of the SV-14 day/night switch in SetDayNightValueSV14. With no
         /// selection, it sends "color".
         /// </summary>
-        private string GetDayNightValue2()
+        private string GetDayNightValueSV14()
         {
             string daynight;
             switch (comboBox_TrueDayNight_SV14.SelectedIndex)
@@ -1618,7 +1618,7 @@ namespace MaintenanceTool
             return daynight;
         }
 
-        private void SendDayNightValue2(string daynight)
+        private void SendDayNightValueSV14(string daynight)
         {
             APIcall(PARAM + TRUEDAY + "=" + daynight);
         }

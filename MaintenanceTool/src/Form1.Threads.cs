@@ -162,7 +162,7 @@ namespace MaintenanceTool {
     /// </summary>
     private int HttpPortBoxValue() {
       int port;
-      int.TryParse(textBox_HTPPort.Text, out port);
+      int.TryParse(textBox_HTTPPort.Text, out port);
       return port;
     }
 
@@ -215,7 +215,7 @@ namespace MaintenanceTool {
       mAdjustThread.Start();
     }
     
-    private void DrawAdjustting() {
+    private void DrawAdjusting() {
       dataGridView_list["col_FocusAdjustStatus", mDrawIndex].Style.ForeColor = System.Drawing.Color.Black;
       dataGridView_list["col_FocusAdjustStatus", mDrawIndex].Value = "Adjustting...";
     }
@@ -276,28 +276,28 @@ namespace MaintenanceTool {
         // Equals(true) is used because the cell value is boxed; a cell that was never set holds
         // null and would throw here.
         if (dataGridView_list["col_FocusAdjust", row.Index].Value.Equals(true)) {
-          string ipadrr = dataGridView_list["col_IP", row.Index].Value.ToString();
-          Console.WriteLine(ipadrr);
+          string ipaddr = dataGridView_list["col_IP", row.Index].Value.ToString();
+          Console.WriteLine(ipaddr);
           // Rows whose model name contains "H657" skip the day-mode focus step and only get
           // op_auto; every other model is switched into the adjustment mode first and then polled.
           if (dataGridView_list["col_ModelName", row.Index].Value.ToString().IndexOf("H657") == -1) {
             // Focus調整
             iAdjustList.Add(row.Index);
-            string HttpRes = APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUSTMODE + "=day");
+            string HttpRes = APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUSTMODE + "=day");
           } else {
             // OPAUTO
             iOpAutoList.Add(row.Index);
           }
           mDrawIndex = row.Index;
-          this.Invoke(new ProcDelegate(DrawAdjustting));
+          this.Invoke(new ProcDelegate(DrawAdjusting));
         }
       }
       List<int> iErrList = new List<int>();
       foreach (int index in iOpAutoList) {
-        string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
+        string ipaddr = dataGridView_list["col_IP", index].Value.ToString();
         // Read the current adjust value first so it can be put back later; a camera that was on
         // easy_auto is recorded in oldEasyAutoList and restored after the polling loops.
-        string HttpRes = APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUST);
+        string HttpRes = APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUST);
         string Ans = SocketClass.getString(HttpRes, ADJUST + "=", "&200 OK");
         // No readable answer marks the row as an error and drops it from iOpAutoList afterwards,
         // so it is not later drawn as Done.
@@ -310,7 +310,7 @@ namespace MaintenanceTool {
         if(Ans == "easy_auto") {
           oldEasyAutoList.Add(index);
         } 
-        APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUST + "=op_auto");
+        APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUST + "=op_auto");
       }
       // Removal happens after the loop because a List cannot be changed while foreach is iterating
       // it.
@@ -322,8 +322,8 @@ namespace MaintenanceTool {
       while (iAdjustList.Count != 0) {
         List<int> iDelList = new List<int>();
         foreach (int index in iAdjustList) {
-          string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
-          string HttpRes = APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUSTSTATUS);
+          string ipaddr = dataGridView_list["col_IP", index].Value.ToString();
+          string HttpRes = APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUSTSTATUS);
           string Ans = SocketClass.getString(HttpRes, ADJUSTSTATUS + "=", "&200 OK");
           // A null answer is added to iDelList here and again by the else-if branch below, since
           // null is not "initialize"; Remove on the duplicate does nothing.
@@ -336,7 +336,7 @@ namespace MaintenanceTool {
           // to wait for that to finish.
           if (Ans == "stop") {
             // ピント合わせ正常完了
-            APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUST + "=op_auto");
+            APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUST + "=op_auto");
             stopOpAutoList.Add(index);
             iDelList.Add(index);
           } else if (Ans != "initialize") {
@@ -359,8 +359,8 @@ namespace MaintenanceTool {
       while (stopOpAutoList.Count != 0) {
         List<int> iDelList = new List<int>();
         foreach (int index in stopOpAutoList) {
-          string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
-          string HttpRes = APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUSTSTATUS);
+          string ipaddr = dataGridView_list["col_IP", index].Value.ToString();
+          string HttpRes = APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUSTSTATUS);
           string Ans = SocketClass.getString(HttpRes, ADJUSTSTATUS + "=", "&200 OK");
           if (Ans == null) {
             mDrawIndex = index;
@@ -382,16 +382,16 @@ namespace MaintenanceTool {
         // back to "select".
         foreach (int index in iDelList) {
           // 選択肢に戻す
-          string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
-          APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUSTMODE + "=select");
+          string ipaddr = dataGridView_list["col_IP", index].Value.ToString();
+          APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUSTMODE + "=select");
           stopOpAutoList.Remove(index);
         }
         Thread.Sleep(1000);
       }
       // 旧EZAuto処理戻し
       foreach (int index in oldEasyAutoList) {
-        string ipadrr = dataGridView_list["col_IP", index].Value.ToString();
-        APIcall(ipadrr, HTTPPort, textBox_password.Text, PARAM + ADJUST + "=easy_auto");
+        string ipaddr = dataGridView_list["col_IP", index].Value.ToString();
+        APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUST + "=easy_auto");
       }
       // Controls are re-enabled only after both polling loops have drained. A camera that never
       // reports a final state keeps this thread looping and the UI locked.
@@ -558,10 +558,10 @@ namespace MaintenanceTool {
           HttpRes = "";
           HttpRes = APIcall(ipaddr, HTTPPort, password, PARAM + MULTISTATUS);
           HttpAns = SocketClass.getString(HttpRes, MULTISTATUS + "=", "&200 OK");
-          bool multifalg = false;
+          bool multiflag = false;
           if (HttpAns == "on") {
             APIcall(ipaddr, HTTPPort, password, PARAM + MULTISTATUS + "=stop");
-            multifalg = true;
+            multiflag = true;
           }
 
           // EncodeSetting reads the combo boxes, so it runs on the UI thread through Invoke. It
@@ -569,7 +569,7 @@ namespace MaintenanceTool {
           this.Invoke(new ProcDelegate(EncodeSetting));
 
           // マルチ画像配信を解除する前の状態に戻す
-          if (multifalg) {
+          if (multiflag) {
             APIcall(ipaddr, HTTPPort, password, PARAM + MULTISTATUS + "=start");
           }
         }
@@ -604,10 +604,10 @@ namespace MaintenanceTool {
           HttpRes = "";
           HttpRes = APIcall(ipaddr, HTTPPort, password, PARAM + MULTISTATUS);
           string HttpAns = SocketClass.getString(HttpRes, MULTISTATUS + "=", "&200 OK");
-          bool multifalg = false;
+          bool multiflag = false;
           if (HttpAns == "on") {
             APIcall(ipaddr, HTTPPort, password, PARAM + MULTISTATUS + "=stop");
-            multifalg = true;
+            multiflag = true;
           }
 
           Comp = SettingCopy(ipaddr, HTTPPort, password, ES, CS);
@@ -618,7 +618,7 @@ namespace MaintenanceTool {
           }
 
           // マルチ画像配信を解除する前の状態に戻す
-          if (multifalg) {
+          if (multiflag) {
             APIcall(ipaddr, HTTPPort, password, PARAM + MULTISTATUS + "=start");
           }
         }
@@ -694,25 +694,25 @@ namespace MaintenanceTool {
       bool Comp = true;
       string HttpPostStr;
       string Ans;
-      int val;
+      int no;
 
       // Encode 1
-      val = 1;
+      no = 1;
       // An "off" stream sends only its type. A jpeg stream sends quality mode and quality; any
       // other type sends bitrate mode, bitrate and I-frame interval instead.
       if (EncodeSettings.EncodeType1 == "off") {
-        HttpPostStr = PARAM + EncTypeStr(val) + "=" + EncodeSettings.EncodeType1;
+        HttpPostStr = PARAM + EncTypeStr(no) + "=" + EncodeSettings.EncodeType1;
       } else {
-        HttpPostStr = PARAM + EncTypeStr(val) + "=" + EncodeSettings.EncodeType1;
-        HttpPostStr += ("&" + FramesizeStr(val) + "=" + EncodeSettings.Framesize1);
-        HttpPostStr += ("&" + FramerateStr(val) + "=" + EncodeSettings.Framerate1);
+        HttpPostStr = PARAM + EncTypeStr(no) + "=" + EncodeSettings.EncodeType1;
+        HttpPostStr += ("&" + FramesizeStr(no) + "=" + EncodeSettings.Framesize1);
+        HttpPostStr += ("&" + FramerateStr(no) + "=" + EncodeSettings.Framerate1);
         if (EncodeSettings.EncodeType1 == "jpeg") {
-          HttpPostStr += ("&" + CbrModeStr(val) + "=" + EncodeSettings.QualityMode1);
-          HttpPostStr += ("&" + QualityStr(val) + "=" + EncodeSettings.Quality1);
+          HttpPostStr += ("&" + CbrModeStr(no) + "=" + EncodeSettings.QualityMode1);
+          HttpPostStr += ("&" + QualityStr(no) + "=" + EncodeSettings.Quality1);
         } else {
-          HttpPostStr += ("&" + CbrModeStr(val) + "=" + EncodeSettings.BitrateMode1);
-          HttpPostStr += ("&" + BitrateStr(val) + "=" + EncodeSettings.Bitrate1);
-          HttpPostStr += ("&" + IframeintervalStr(val) + "=" + EncodeSettings.IFrameInterval1);
+          HttpPostStr += ("&" + CbrModeStr(no) + "=" + EncodeSettings.BitrateMode1);
+          HttpPostStr += ("&" + BitrateStr(no) + "=" + EncodeSettings.Bitrate1);
+          HttpPostStr += ("&" + IframeintervalStr(no) + "=" + EncodeSettings.IFrameInterval1);
         }
       }
       Ans = APIcall(IPaddr, HTTPPort, password, HttpPostStr);
@@ -722,20 +722,20 @@ namespace MaintenanceTool {
       }
 
       // Encode 2
-      val = 2;
+      no = 2;
       if (EncodeSettings.EncodeType2 == "off") {
-        HttpPostStr = PARAM + EncTypeStr(val) + "=" + EncodeSettings.EncodeType2;
+        HttpPostStr = PARAM + EncTypeStr(no) + "=" + EncodeSettings.EncodeType2;
       } else {
-        HttpPostStr = PARAM + EncTypeStr(val) + "=" + EncodeSettings.EncodeType2;
-        HttpPostStr += ("&" + FramesizeStr(val) + "=" + EncodeSettings.Framesize2);
-        HttpPostStr += ("&" + FramerateStr(val) + "=" + EncodeSettings.Framerate2);
+        HttpPostStr = PARAM + EncTypeStr(no) + "=" + EncodeSettings.EncodeType2;
+        HttpPostStr += ("&" + FramesizeStr(no) + "=" + EncodeSettings.Framesize2);
+        HttpPostStr += ("&" + FramerateStr(no) + "=" + EncodeSettings.Framerate2);
         if (EncodeSettings.EncodeType2 == "jpeg") {
-          HttpPostStr += ("&" + CbrModeStr(val) + "=" + EncodeSettings.QualityMode2);
-          HttpPostStr += ("&" + QualityStr(val) + "=" + EncodeSettings.Quality2);
+          HttpPostStr += ("&" + CbrModeStr(no) + "=" + EncodeSettings.QualityMode2);
+          HttpPostStr += ("&" + QualityStr(no) + "=" + EncodeSettings.Quality2);
         } else {
-          HttpPostStr += ("&" + CbrModeStr(val) + "=" + EncodeSettings.BitrateMode2);
-          HttpPostStr += ("&" + BitrateStr(val) + "=" + EncodeSettings.Bitrate2);
-          HttpPostStr += ("&" + IframeintervalStr(val) + "=" + EncodeSettings.IFrameInterval2);
+          HttpPostStr += ("&" + CbrModeStr(no) + "=" + EncodeSettings.BitrateMode2);
+          HttpPostStr += ("&" + BitrateStr(no) + "=" + EncodeSettings.Bitrate2);
+          HttpPostStr += ("&" + IframeintervalStr(no) + "=" + EncodeSettings.IFrameInterval2);
         }
       }
       Ans = APIcall(IPaddr, HTTPPort, password, HttpPostStr);
@@ -745,20 +745,20 @@ namespace MaintenanceTool {
       }
 
       // Encode 3
-      val = 3;
+      no = 3;
       if (EncodeSettings.EncodeType3 == "off") {
-        HttpPostStr = PARAM + EncTypeStr(val) + "=" + EncodeSettings.EncodeType3;
+        HttpPostStr = PARAM + EncTypeStr(no) + "=" + EncodeSettings.EncodeType3;
       } else {
-        HttpPostStr = PARAM + EncTypeStr(val) + "=" + EncodeSettings.EncodeType3;
-        HttpPostStr += ("&" + FramesizeStr(val) + "=" + EncodeSettings.Framesize3);
-        HttpPostStr += ("&" + FramerateStr(val) + "=" + EncodeSettings.Framerate3);
+        HttpPostStr = PARAM + EncTypeStr(no) + "=" + EncodeSettings.EncodeType3;
+        HttpPostStr += ("&" + FramesizeStr(no) + "=" + EncodeSettings.Framesize3);
+        HttpPostStr += ("&" + FramerateStr(no) + "=" + EncodeSettings.Framerate3);
         if (EncodeSettings.EncodeType3 == "jpeg") {
-          HttpPostStr += ("&" + CbrModeStr(val) + "=" + EncodeSettings.QualityMode3);
-          HttpPostStr += ("&" + QualityStr(val) + "=" + EncodeSettings.Quality3);
+          HttpPostStr += ("&" + CbrModeStr(no) + "=" + EncodeSettings.QualityMode3);
+          HttpPostStr += ("&" + QualityStr(no) + "=" + EncodeSettings.Quality3);
         } else {
-          HttpPostStr += ("&" + CbrModeStr(val) + "=" + EncodeSettings.BitrateMode3);
-          HttpPostStr += ("&" + BitrateStr(val) + "=" + EncodeSettings.Bitrate3);
-          HttpPostStr += ("&" + IframeintervalStr(val) + "=" + EncodeSettings.IFrameInterval3);
+          HttpPostStr += ("&" + CbrModeStr(no) + "=" + EncodeSettings.BitrateMode3);
+          HttpPostStr += ("&" + BitrateStr(no) + "=" + EncodeSettings.Bitrate3);
+          HttpPostStr += ("&" + IframeintervalStr(no) + "=" + EncodeSettings.IFrameInterval3);
         }
       }
       Ans = APIcall(IPaddr, HTTPPort, password, HttpPostStr);

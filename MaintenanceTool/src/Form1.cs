@@ -101,7 +101,7 @@ namespace MaintenanceTool
         /// its "=save" value, so it is sent as is rather than with a value.
         /// </summary>
         private string PARAM = "/api/param?";
-        private string BRIGHTENESS = "camera.scene(0).auto_exposure.reference";
+        private string BRIGHTNESS = "camera.scene(0).auto_exposure.reference";
         private string COLORLEVEL = "camera.scene(0).image.color";
         private string BLACKLEVEL = "camera.scene(0).image.pedestal";
         private string GAMMA = "camera.scene(0).image.gamma";
@@ -161,7 +161,7 @@ namespace MaintenanceTool
 
         
         // カメラ設定
-        private CameraSettings mCameraSettiongs = new CameraSettings();
+        private CameraSettings mCameraSettings = new CameraSettings();
         /// <summary>
         /// These are the preset image settings. They are filled in by defineCameraSettings, and
         /// defineCameraSettingsSV14 overwrites the same objects with SV14 values.
@@ -242,7 +242,7 @@ namespace MaintenanceTool
         private Button button_User_Set;
         private Button button_User_Export;
         private Button button_User_Import;
-        private TextBox textBox_HTPPort;
+        private TextBox textBox_HTTPPort;
         private Label label14;
         private CheckBox checkBox_Copy_ALL;
         private Button button_Copy;

@@ -89,10 +89,10 @@ namespace MaintenanceTool
             int ethcount = 0;
 
             string HostName = Dns.GetHostName();
-            IPHostEntry ipAddress = new IPHostEntry();
-            ipAddress = Dns.GetHostByName(HostName);
+            IPHostEntry hostEntry = new IPHostEntry();
+            hostEntry = Dns.GetHostByName(HostName);
 
-            foreach (IPAddress IPaddr in ipAddress.AddressList)
+            foreach (IPAddress IPaddr in hostEntry.AddressList)
             {
                 NIC_INFO_TAG tmp = new NIC_INFO_TAG();
 
@@ -114,7 +114,7 @@ namespace MaintenanceTool
         /// Uses WMI and takes only the first address of each enabled adapter. The index is the
         /// adapter's InterfaceIndex.
         /// </summary>
-        private List<NIC_INFO_TAG> GetNicInfo2()
+        private List<NIC_INFO_TAG> GetNicInfoFromWmi()
         {
             List<NIC_INFO_TAG> NicList = new List<NIC_INFO_TAG>();
 
@@ -393,15 +393,15 @@ namespace MaintenanceTool
                 return false;
             }
 
-            string para1 = getString(str, "system.id=", "(");
-            string para2 = getString(str, "(", "/");
-            string para3 = getString(str, "/", ")");
+            string modelName = getString(str, "system.id=", "(");
+            string ipaddr = getString(str, "(", "/");
+            string subnetMask = getString(str, "/", ")");
 
-            SearchInfo.ModelName = para1;
-            SearchInfo.IPaddr = para2;
-            SearchInfo.SubnetMask = para3;
+            SearchInfo.ModelName = modelName;
+            SearchInfo.IPaddr = ipaddr;
+            SearchInfo.SubnetMask = subnetMask;
             
-            Console.WriteLine(para1 + ":" + para2 + "/" + para3);
+            Console.WriteLine(modelName + ":" + ipaddr + "/" + subnetMask);
             return true;
         }
 

@@ -85,7 +85,7 @@ namespace MaintenanceTool.Tests
         [Fact]
         public void EnterInTheAddressBoxOrTheListConnectsWithMulticast()
         {
-            Get<TextBox>("textBox_HTPPort").Text = cams.Server.Port.ToString();
+            Get<TextBox>("textBox_HTTPPort").Text = cams.Server.Port.ToString();
             Get<TextBox>("textBox_password").Text = "admin";
             Get<CheckBox>("checkBox_Multicast").Checked = true;
             Get<TextBox>("textBox_IPaddress").Text = cams.Easy.Address;
@@ -119,7 +119,7 @@ namespace MaintenanceTool.Tests
 
             // An empty port box connects nothing either, and the last connection stays whole.
             Ui.Connect(form, cams, cams.DayNight);
-            Get<TextBox>("textBox_HTPPort").Text = "";
+            Get<TextBox>("textBox_HTTPPort").Text = "";
             Get<TextBox>("textBox_IPaddress").Text = cams.Easy.Address;
             Ui.Click(form, "button_Connect");
             Assert.Equal("0.0.0.0", viewer.IP);
@@ -318,7 +318,7 @@ namespace MaintenanceTool.Tests
         public void FocusAdjustRunsCheckedCamerasToDoneAndShowsErrorForASilentOne()
         {
             Ui.AddRows(form, new[] { new Camera("127.0.0.9", "NC-D957", "admin") });
-            Get<TextBox>("textBox_HTPPort").Text = cams.Server.Port.ToString();
+            Get<TextBox>("textBox_HTTPPort").Text = cams.Server.Port.ToString();
             Get<TextBox>("textBox_password").Text = "admin";
             Get<CheckBox>("checkBox_FocusAdjust_All").Checked = true;
             Assert.Equal(false, Ui.Cell(form, "col_FocusAdjust", Row(cams.Easy)));
@@ -340,7 +340,7 @@ namespace MaintenanceTool.Tests
         [Fact]
         public void FocusAdjustWithAnEmptyPortBoxEndsInErrorAndFreesTheWindow()
         {
-            Get<TextBox>("textBox_HTPPort").Text = "";
+            Get<TextBox>("textBox_HTTPPort").Text = "";
             Get<CheckBox>("checkBox_FocusAdjust_All").Checked = true;
 
             Ui.Click(form, "button_FocusAdjust");

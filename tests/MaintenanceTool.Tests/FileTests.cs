@@ -23,7 +23,7 @@ namespace MaintenanceTool.Tests
         {
             Directory.CreateDirectory(dir);
             Ui.AddRows(form, cams.All.Concat(new[] { silent }));
-            Get<TextBox>("textBox_HTPPort").Text = cams.Server.Port.ToString();
+            Get<TextBox>("textBox_HTTPPort").Text = cams.Server.Port.ToString();
             Get<TextBox>("textBox_password").Text = "admin";
         }
 

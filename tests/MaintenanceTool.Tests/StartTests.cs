@@ -17,13 +17,13 @@ namespace MaintenanceTool.Tests
             Assert.Equal("h264", Ui.Get<ComboBox>(form, "comboBox_EncType2").Text);
             Assert.Equal("1536", Ui.Get<ComboBox>(form, "comboBox_BitrateValue1").Text);
             Assert.Equal(640, Ui.Get<AxCasinoLib.AxSV12viewer>(form, "axSV12viewer").DispWidth);
-            Ui.Get<TextBox>(form, "textBox_HTPPort").Text = "8081";
+            Ui.Get<TextBox>(form, "textBox_HTTPPort").Text = "8081";
             Ui.Get<CheckBox>(form, "checkBox_Multicast").Checked = false;
             Ui.Close(form);
 
             Form1 again = new Form1();
             again.Show();
-            Assert.Equal("8081", Ui.Get<TextBox>(again, "textBox_HTPPort").Text);
+            Assert.Equal("8081", Ui.Get<TextBox>(again, "textBox_HTTPPort").Text);
             Assert.False(Ui.Get<CheckBox>(again, "checkBox_Multicast").Checked);
             Assert.False(Ui.Get<bool>(again, "mIsMulticast"));
             Ui.Close(again);

@@ -109,7 +109,7 @@ namespace MaintenanceTool.Tests
         /// <summary>Connects with the Connect button, unicast unless multicast is asked.</summary>
         public static void Connect(Form1 form, Cameras cams, Camera camera, bool multicast = false)
         {
-            Get<TextBox>(form, "textBox_HTPPort").Text = cams.Server.Port.ToString();
+            Get<TextBox>(form, "textBox_HTTPPort").Text = cams.Server.Port.ToString();
             Get<TextBox>(form, "textBox_password").Text = "admin";
             Get<CheckBox>(form, "checkBox_Multicast").Checked = multicast;
             Get<TextBox>(form, "textBox_IPaddress").Text = camera.Address;
