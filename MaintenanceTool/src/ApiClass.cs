@@ -90,10 +90,9 @@ namespace MaintenanceTool
         {
             bool ret = true;
 
-            string a = IP;
             // The blank line after the headers marks the end of the request. With no body, no
             // Content-Length header is needed.
-            string payload = "GET " + api + " HTTP/1.1\r\n" + "Host: " + a + "\r\n" + "Authorization: Basic " + authorization + "\r\n" + "\r\n";
+            string payload = "GET " + api + " HTTP/1.1\r\n" + "Host: " + IP + "\r\n" + "Authorization: Basic " + authorization + "\r\n" + "\r\n";
 
             Encoding enc = Encoding.ASCII;
             byte[] sendData = enc.GetBytes(payload);

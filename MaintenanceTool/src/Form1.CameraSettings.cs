@@ -65,7 +65,7 @@ namespace MaintenanceTool
         mCameraSettings.WBC = SocketClass.getString(outputResult, WBC + "=", "&200 OK");
 
         // Returned value of RGain ("RGAIN=s0" - s0 etc.)
-        //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN=" (LXD18A5)
+        //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN="
         strValue = SocketClass.getString(outputResult, RGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
@@ -73,7 +73,7 @@ namespace MaintenanceTool
         }
 
         // Returned value of BGain ("BGAIN=s0" - s0 etc.)
-        //   so that it's simply value'ed after replacing "BGAIN=s" with "BGAIN=" (LXD18A5)
+        //   so that it's simply value'ed after replacing "BGAIN=s" with "BGAIN="
         strValue = SocketClass.getString(outputResult, BGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
@@ -130,7 +130,7 @@ namespace MaintenanceTool
         mCameraSettings.WBC = SocketClass.getString(outputResult, WBC + "=", "&200 OK");
 
         // Returned value of RGain ("RGAIN=s0" - s0 etc.)
-        //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN=" (LXD18A5)
+        //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN="
         strValue = SocketClass.getString(outputResult, RGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
@@ -138,7 +138,7 @@ namespace MaintenanceTool
         }
 
         // Returned value of BGain ("BGAIN=s0" - s0 etc.)
-        //   so that it's simply value'ed after replacing "BGAIN=s" with "BGAIN=" (LXD18A5)
+        //   so that it's simply value'ed after replacing "BGAIN=s" with "BGAIN="
         strValue = SocketClass.getString(outputResult, BGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
@@ -265,7 +265,7 @@ namespace MaintenanceTool
         camerasettings.WBC = SocketClass.getString(outputResult, WBC + "=", "&200 OK");
 
         // Returned value of RGain ("RGAIN=s0" - s0 etc.)
-        //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN=" (LXD18A5)
+        //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN="
         strValue = SocketClass.getString(outputResult, RGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
@@ -273,7 +273,7 @@ namespace MaintenanceTool
         }
 
         // Returned value of BGain ("BGAIN=s0" - s0 etc.)
-        //   so that it's simply value'ed after replacing "BGAIN=s" with "BGAIN=" (LXD18A5)
+        //   so that it's simply value'ed after replacing "BGAIN=s" with "BGAIN="
         strValue = SocketClass.getString(outputResult, BGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
@@ -355,7 +355,7 @@ namespace MaintenanceTool
         camerasettings.WBC = SocketClass.getString(outputResult, WBC + "=", "&200 OK");
 
         // Returned value of RGain ("RGAIN=s0" - s0 etc.)
-        //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN=" (LXD18A5)
+        //   so that it's simply value'ed after replacing "RGAIN=s" with "RGAIN="
         strValue = SocketClass.getString(outputResult, RGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
@@ -363,7 +363,7 @@ namespace MaintenanceTool
         }
 
         // Returned value of BGain ("BGAIN=s0" - s0 etc.)
-        //   so that it's simply value'ed after replacing "BGAIN=s" with "BGAIN=" (LXD18A5)
+        //   so that it's simply value'ed after replacing "BGAIN=s" with "BGAIN="
         strValue = SocketClass.getString(outputResult, BGAIN + "=s", "&200 OK");
         if (strValue != null)
         {
@@ -531,7 +531,7 @@ namespace MaintenanceTool
       string arg_tli = "";
 
 
-      arg_bri = BRIGHTNESS + "=" + settings.Brightness.ToString(); ;
+      arg_bri = BRIGHTNESS + "=" + settings.Brightness.ToString();
       arg_col = COLORLEVEL + "=" + settings.ColorLevel.ToString();
       // A null string field becomes an empty value after the "=" when concatenated, so the key is
       // still sent.

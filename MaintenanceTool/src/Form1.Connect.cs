@@ -446,14 +446,11 @@ namespace MaintenanceTool
         {
             // All seven parameters of group no are fetched in one API call, and each value is cut
             // from that same reply.
-            EncodeInfo stat;
-            stat = new EncodeInfo();
+            EncodeInfo stat = new EncodeInfo();
 
             // 取ってくる
-            string buf = "";
-
             // EncType
-            buf = APIcall(PARAM + FramesizeStr(no) + "&" + EncTypeStr(no) + "&" + CbrModeStr(no) + "&" + QualityStr(no) + "&" + BitrateStr(no) + "&" + FramerateStr(no) + "&" + IframeintervalStr(no));
+            string buf = APIcall(PARAM + FramesizeStr(no) + "&" + EncTypeStr(no) + "&" + CbrModeStr(no) + "&" + QualityStr(no) + "&" + BitrateStr(no) + "&" + FramerateStr(no) + "&" + IframeintervalStr(no));
             string encode = SocketClass.getString(buf, EncTypeStr(no) + "=", "&200 OK");
             if (encode != null)
             {
@@ -509,7 +506,7 @@ namespace MaintenanceTool
                 {
                     // The camera value is divided by 1000 using integer division, so 1500000 gives
                     // "1500kbps" and 999 gives "0kbps". A non-numeric value throws.
-                    stat.BitrateValue = ((int.Parse(encode) / 1000)).ToString() + "kbps";
+                    stat.BitrateValue = (int.Parse(encode) / 1000).ToString() + "kbps";
                 }
                 else
                 {
@@ -724,7 +721,7 @@ namespace MaintenanceTool
         {
             // Saving is addressed through encode(1), and only "200 OK" counts as success here.
             // Unlike the setters above, "202 Accepted" does not.
-            string buf = APIcall(IPaddr, HTTPPort, password, PARAM + "encode(1).status=save");
+            string buf = APIcall(IPaddr, HTTPPort, password, PARAM + EncSaveStr(1));
 
             if (buf == null)
             {

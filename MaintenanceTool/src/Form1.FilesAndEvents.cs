@@ -627,12 +627,12 @@ namespace MaintenanceTool
         }
 
         /// <summary>
-        /// Lets only digits, backspace and '.' into the address box. Enter (char 13) starts
+        /// Lets only digits, backspace and '.' into the address box. Enter starts
         /// ConnectProc first and is then swallowed too, because it fails the same filter.
         /// </summary>
         private void textBox_IPaddress_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 ConnectProc();
             }

@@ -13,7 +13,7 @@ namespace MaintenanceTool
         // カメラパラメータの送信
         private bool SendCameraSettings(string IPaddr, int HTTPPort, string password, CameraSettings settings)
         {
-            string RegisterCommandString, CommandString, ResponseString, Response2String;
+            string RegisterCommandString, ResponseString, Response2String;
             string CmdToRecord = "";
 
             string BrightnessParam = "";
@@ -185,8 +185,7 @@ namespace MaintenanceTool
                 }
                 // Both batches are sent before either reply is checked, so the second batch
                 // reaches the camera even when the first one failed.
-                CommandString      = RegisterCommandString;
-                ResponseString     = APIcall(IPaddr, HTTPPort, password, CommandString);
+                ResponseString     = APIcall(IPaddr, HTTPPort, password, RegisterCommandString);
                 Response2String = APIcall(IPaddr, HTTPPort, password, CmdToRecord );
 
                 if (ResponseString == null) return false;
@@ -272,8 +271,7 @@ namespace MaintenanceTool
                                     + LightParam + "&"
                                     + BacklightParam ;
                                
-                CommandString      = RegisterCommandString;
-                ResponseString = APIcall(IPaddr, HTTPPort, password, CommandString);
+                ResponseString = APIcall(IPaddr, HTTPPort, password, RegisterCommandString);
                 Response2String = APIcall(IPaddr, HTTPPort, password, CmdToRecord );
 
                 if (ResponseString == null) return false;
@@ -330,7 +328,7 @@ namespace MaintenanceTool
         {
             mApiNotSend = true;
             trackBar_brightness.Value = brightness;
-            numericUpDown_brightness.Value = (decimal)brightness;
+            numericUpDown_brightness.Value = brightness;
             mApiNotSend = false;
         }
 
@@ -1181,12 +1179,12 @@ namespace MaintenanceTool
             if( mIsSV14 == false )
             {
                 trackBar_AWC_R.Value =  rgain;
-                numericUpDown_AWC_R.Value = (decimal)rgain;
+                numericUpDown_AWC_R.Value = rgain;
             }
             else
             {
                 trackBar_AWC_R_SV14.Value = rgain;
-                numericUpDown_AWC_R_SV14.Value = (decimal)rgain;
+                numericUpDown_AWC_R_SV14.Value = rgain;
             }
             
             mApiNotSend = false;
@@ -1222,12 +1220,12 @@ namespace MaintenanceTool
             if( mIsSV14 == false )
             {
                 trackBar_AWC_B.Value =  bgain; 
-                numericUpDown_AWC_B.Value = (decimal)bgain;
+                numericUpDown_AWC_B.Value = bgain;
             }
             else
             {
                 trackBar_AWC_B_SV14.Value = bgain;
-                numericUpDown_AWC_B_SV14.Value = (decimal)bgain;
+                numericUpDown_AWC_B_SV14.Value = bgain;
             }
             
             mApiNotSend = false;

@@ -288,7 +288,7 @@ namespace MaintenanceTool
                 }
                 else
                 {
-                    priority= "combo"; ;
+                    priority= "combo";
                 }
             }
             else
@@ -307,7 +307,7 @@ namespace MaintenanceTool
                 }
                 else
                 {
-                    priority = "combo"; ;
+                    priority = "combo";
                 }
             }
             return priority;

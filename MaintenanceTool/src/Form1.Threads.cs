@@ -46,8 +46,7 @@ namespace MaintenanceTool {
       CameraSettings CurCameraSettings = new CameraSettings();
       GetCameraSettings(ref CurCameraSettings);
       if (!CompCameraSettings(mTmpCameraSettings, CurCameraSettings)) {
-        DialogResult Result;
-        Result = MessageBox.Show("Would you like to save current setting to currently connected camera?", "warnning", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+        DialogResult Result = MessageBox.Show("Would you like to save current setting to currently connected camera?", "warnning", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
         if (Result == DialogResult.Yes) {
           bool Comp = SendSave();
           if (!Comp) {
@@ -231,9 +230,6 @@ namespace MaintenanceTool {
     }
 
     private void AdjustStart() {
-      foreach (var lClientRow in dataGridView_list.Rows) {
-        DataGridViewRow row = (DataGridViewRow)lClientRow;
-      }
       dataGridView_list.Enabled = false;
       dataGridView_list.Cursor = Cursors.WaitCursor;
       button_Search.Enabled = false;
@@ -245,9 +241,6 @@ namespace MaintenanceTool {
     }
 
     private void AdjustEnd() {
-      foreach (var lClientRow in dataGridView_list.Rows) {
-        DataGridViewRow row = (DataGridViewRow)lClientRow;
-      }
       dataGridView_list.Enabled = true;
       dataGridView_list.Cursor = Cursors.Default;
       button_Search.Enabled = true;
@@ -271,8 +264,7 @@ namespace MaintenanceTool {
       List<int> iOpAutoList = new List<int>();
       List<int> stopOpAutoList = new List<int>();
       List<int> oldEasyAutoList = new List<int>();
-      foreach (DataGridViewRow lClientRow in dataGridView_list.Rows) {
-        DataGridViewRow row = (DataGridViewRow)lClientRow;
+      foreach (DataGridViewRow row in dataGridView_list.Rows) {
         // Equals(true) is used because the cell value is boxed; a cell that was never set holds
         // null and would throw here.
         if (dataGridView_list["col_FocusAdjust", row.Index].Value.Equals(true)) {
@@ -283,7 +275,7 @@ namespace MaintenanceTool {
           if (dataGridView_list["col_ModelName", row.Index].Value.ToString().IndexOf("H657") == -1) {
             // Focus調整
             iAdjustList.Add(row.Index);
-            string HttpRes = APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUSTMODE + "=day");
+            APIcall(ipaddr, HTTPPort, textBox_password.Text, PARAM + ADJUSTMODE + "=day");
           } else {
             // OPAUTO
             iOpAutoList.Add(row.Index);
@@ -412,8 +404,7 @@ namespace MaintenanceTool {
     }
 
     private void CopyStart() {
-      foreach (var lClientRow in dataGridView_list.Rows) {
-        DataGridViewRow row = (DataGridViewRow)lClientRow;
+      foreach (DataGridViewRow row in dataGridView_list.Rows) {
         dataGridView_list["col_CopyStatus", row.Index].Value = "";
       }
       dataGridView_list.Enabled = false;
@@ -427,9 +418,6 @@ namespace MaintenanceTool {
     }
 
     private void CopyEnd() {
-      foreach (var lClientRow in dataGridView_list.Rows) {
-        DataGridViewRow row = (DataGridViewRow)lClientRow;
-      }
       dataGridView_list.Enabled = true;
       dataGridView_list.Cursor = Cursors.Default;
       button_Search.Enabled = true;
@@ -482,8 +470,7 @@ namespace MaintenanceTool {
     }
 
     private void EncodeStart() {
-      foreach (var lClientRow in dataGridView_list.Rows) {
-        DataGridViewRow row = (DataGridViewRow)lClientRow;
+      foreach (DataGridViewRow row in dataGridView_list.Rows) {
         dataGridView_list["col_EncStatus", row.Index].Value = "";
         dataGridView_list["col_CopyStatus", row.Index].Value = "";
       }
@@ -517,9 +504,6 @@ namespace MaintenanceTool {
     }
 
     private void EncodeEnd() {
-      foreach (var lClientRow in dataGridView_list.Rows) {
-        DataGridViewRow row = (DataGridViewRow)lClientRow;
-      }
       dataGridView_list.Enabled = true;
       dataGridView_list.Cursor = Cursors.Default;
       button_Search.Enabled = true;
@@ -555,7 +539,6 @@ namespace MaintenanceTool {
           Console.WriteLine(dataGridView_list["col_IP", i].Value.ToString());
           ipaddr = dataGridView_list["col_IP", i].Value.ToString();
           // マルチ画像配信状態の確認と停止
-          HttpRes = "";
           HttpRes = APIcall(ipaddr, HTTPPort, password, PARAM + MULTISTATUS);
           HttpAns = SocketClass.getString(HttpRes, MULTISTATUS + "=", "&200 OK");
           bool multiflag = false;
@@ -601,7 +584,6 @@ namespace MaintenanceTool {
           Console.WriteLine(dataGridView_list["col_IP", i].Value.ToString());
           ipaddr = dataGridView_list["col_IP", i].Value.ToString();
           // マルチ画像配信状態の確認と停止
-          HttpRes = "";
           HttpRes = APIcall(ipaddr, HTTPPort, password, PARAM + MULTISTATUS);
           string HttpAns = SocketClass.getString(HttpRes, MULTISTATUS + "=", "&200 OK");
           bool multiflag = false;
@@ -652,7 +634,6 @@ namespace MaintenanceTool {
     /// </summary>
     private bool SendEncodeSettings(string IPaddr, int HTTPPort, string password) {
       EncodeSettings EncodeSettings;
-      bool Comp;
       EncodeSettings.EncodeType1 = comboBox_EncType1.Text;
       EncodeSettings.Framesize1 = comboBox_Framesize1.Text;
       EncodeSettings.Framerate1 = comboBox_Framerate1.Text;
@@ -678,9 +659,7 @@ namespace MaintenanceTool {
       EncodeSettings.Bitrate3 = comboBox_BitrateValue3.Text + "000";
       EncodeSettings.IFrameInterval3 = comboBox_IFrame3.Text;
 
-      Comp = SendEncodeSettings(IPaddr, HTTPPort, password, EncodeSettings);
-
-      return Comp;
+      return SendEncodeSettings(IPaddr, HTTPPort, password, EncodeSettings);
     }
 
     /// <summary>

@@ -59,15 +59,15 @@ namespace MaintenanceTool
         private bool mAdjustCancel = false;
         private bool mIsFirst = true;
 
-        // CT-8767 (copy to multicast enable/disable)
+        // copy to multicast enable/disable
         private Thread mCopyThread;
-        // CT-8768 (encode setting)
+        // encode setting
         private Thread mEncodeThread;
 
         // タブどこれでも問題なく動作するようにsyncObjectを用意しておく
         private object syncObject = new object();
 
-        // use control of scene mode for SC-7670
+        // use control of scene mode
         private bool mIsFilter = false;
         private bool mApiNotSend = false;
 

@@ -89,8 +89,7 @@ namespace MaintenanceTool
             int ethcount = 0;
 
             string HostName = Dns.GetHostName();
-            IPHostEntry hostEntry = new IPHostEntry();
-            hostEntry = Dns.GetHostByName(HostName);
+            IPHostEntry hostEntry = Dns.GetHostByName(HostName);
 
             foreach (IPAddress IPaddr in hostEntry.AddressList)
             {
@@ -145,7 +144,7 @@ namespace MaintenanceTool
             try
             {
                 SendBroadcast();
-                SearchInfo = RecvBroadcast(); ;
+                SearchInfo = RecvBroadcast();
             }
             finally
             {
@@ -251,14 +250,11 @@ namespace MaintenanceTool
         /// </summary>
         private bool GetMulticastSocket()
         {
-            List<NIC_INFO_TAG> NicList = new List<NIC_INFO_TAG>();
-
-            NicList = GetNicInfo();
+            List<NIC_INFO_TAG> NicList = GetNicInfo();
 
             foreach (NIC_INFO_TAG Nic in NicList)
             {
-                Socket sock = null;
-                sock = new Socket(AddressFamily.InterNetwork, 
+                Socket sock = new Socket(AddressFamily.InterNetwork, 
                                   SocketType.Dgram, 
                                   System.Net.Sockets.ProtocolType.Udp);
                 IPEndPoint ipe = new IPEndPoint(Nic.IP, MULTICASTPORTNUM);
@@ -272,8 +268,7 @@ namespace MaintenanceTool
                 {
                     sock.Bind(ipe);
 
-                    System.Net.Sockets.MulticastOption MultiCastOption;
-                    MultiCastOption = new System.Net.Sockets.MulticastOption(IPAddress.Parse(MULTICASTRECVADDRESS), Nic.IP);
+                    MulticastOption MultiCastOption = new MulticastOption(IPAddress.Parse(MULTICASTRECVADDRESS), Nic.IP);
 
                     sock.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, MultiCastOption);
                 }
@@ -383,10 +378,9 @@ namespace MaintenanceTool
         /// </summary>
         private bool GetCameraInfo(Byte[] data, int size, ref SEARCH_INFO SearchInfo)
         {
-            string str = "";
             // Only the size bytes of this reply are decoded, not what a longer earlier reply left
             // in the buffer.
-            str = System.Text.Encoding.ASCII.GetString(data, 0, size);
+            string str = System.Text.Encoding.ASCII.GetString(data, 0, size);
 
             if (str.IndexOf("200 OK") < 0)
             {
